@@ -2,6 +2,17 @@ using UnityEngine;
 
 public partial class gr15_event_option2 : MonoBehaviour {
 
+	public GameObject Panel_dialogBox;
+	gr15_main _main_;
+	//战斗数值:敌方(di_)与自身(me_)的生命,攻击,防御,敏捷
+	int di_HP,di_GJ,di_FY,di_MJ,me_HP,me_GJ,me_FY,me_MJ;
+	//席地而悟规则
+	string XiDi_ = "<color=red>席地而悟:\n体力,饮食,饮水均不低于上限的60%方可坐下参悟,每10秒经验+(等级+1),习得坐忘经则x坐忘经等级;无蛋人士经验再加五成.\n坐下参悟为沉浸状态;神游状态下可自由行动,经验减半.\n条件不足或寿元已尽时,参悟自行中止.</color>";
+
+	void Start(){
+		_main_ = GameObject.Find("ScriptBox").GetComponent<gr15_main>();
+	}
+
 	private void YiChu_F(){
 		if(gr15_main.my_water > gr15_main.my_water_max) gr15_main.my_water = gr15_main.my_water_max;
 		if(gr15_main.my_food > gr15_main.my_food_max) gr15_main.my_food = gr15_main.my_food_max;

@@ -1,0 +1,63 @@
+// Test helper: a new game as example/ builds it, with the statics back at their first values
+// and PlayerPrefs in a file of the test's own.
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using GR15.Example;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GR15.Tests
+{
+    public class Game
+    {
+        public Scene Scene;
+        public gr15_main Main => Scene.Main;
+
+        // the statics' values before any game code ran
+        static readonly System.Collections.Generic.Dictionary<FieldInfo, object> firstValues =
+            new[] { typeof(gr15_main), typeof(gr15_event), typeof(gr15_event_option), typeof(gr15_event_option2), typeof(gr15_UpLv_Skill) }
+            .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+            .Where(f => !f.IsLiteral && !f.IsInitOnly).ToDictionary(f => f, f => f.GetValue(null));
+
+        // a fresh install: no save, statics at their first values
+        public static Game New(string server = "http://127.0.0.1:9/GR15")
+        {
+            PlayerPrefs.FilePath = Path.Combine(Path.GetTempPath(), "gr15_test_" + Guid.NewGuid().ToString("N"));
+            PlayerPrefs.Reload();
+            foreach (var f in firstValues.Keys) f.SetValue(null, firstValues[f]);
+            return Open(server);
+        }
+
+        // starts the game again on the same PlayerPrefs file, as a new run would
+        public static Game Open(string server = "http://127.0.0.1:9/GR15")
+        {
+            PlayerPrefs.Reload();
+            return new Game { Scene = Scene.Build(server).Start() };
+        }
+
+        public T Get<T>() where T : Component => Scene.ScriptBox.GetComponent<T>();
+        public GameObject UI(string name) => Scene.UI[name];
+        public bool Shown(string name) => Scene.UI[name].activeInHierarchy;
+        public string Text(string name) => Scene.UI[name].GetComponentInChildren<Text>().text;
+        public string Option(int n) => Text("Button_Event_option" + n);
+        public string Dialog => Shown("Panel_dialogBox") ? Text("Panel_dialogBox") : null;
+
+        // presses a button: calls its handler, then lets a frame pass
+        public void Press(string handler)
+        {
+            var c = Scene.Components.First(x => x.GetType().GetMethod(handler, Type.EmptyTypes) != null);
+            c.GetType().GetMethod(handler, Type.EmptyTypes).Invoke(c, null);
+            Host.Step(0);
+        }
+
+        public void Run(float seconds) => Host.Run(seconds, 0.5f);
+
+        // the texts of the tips shown since the scene was built
+        public string[] Tips => Host.Scene.Select(o => o.GetComponent<TipsSystem>()).Where(t => t != null).Select(t => t.Text_Tips.text).ToArray();
+    }
+}
