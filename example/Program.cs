@@ -88,7 +88,7 @@ namespace GR15.Example
                 if (!g.activeInHierarchy) { Console.WriteLine("(" + button + " is not on screen)"); return; }
                 if (g.GetComponent<Button>() is Button b && !b.interactable) { Console.WriteLine("(" + button + " can't be pressed now)"); return; }
             }
-            target.m.Invoke(target.c, null);
+            Host.Catch(() => target.m.Invoke(target.c, null));
         }
 
         static string Plain(string s) => Regex.Replace(s ?? string.Empty, "<[^>]+>", string.Empty);

@@ -37,8 +37,14 @@ namespace GR15.Tests
         public static Game Open(string server = "http://127.0.0.1:9/GR15")
         {
             PlayerPrefs.Reload();
-            return new Game { Scene = Scene.Build(server).Start() };
+            var g = new Game();
+            Host.OnError = g.Errors.Add;
+            g.Scene = Scene.Build(server).Start();
+            return g;
         }
+
+        // what Unity would log: exceptions in scripts, SendMessage without a receiver
+        public readonly System.Collections.Generic.List<string> Errors = new System.Collections.Generic.List<string>();
 
         public T Get<T>() where T : Component => Scene.ScriptBox.GetComponent<T>();
         public GameObject UI(string name) => Scene.UI[name];

@@ -8,6 +8,7 @@ namespace GR15.Tests
         public void StartScreenShowsStartPanelVersionAndNewPlayerId()
         {
             var g = Game.New();
+            Assert.Empty(g.Errors);
             Assert.True(g.Shown("Panel_StartGame"));
             Assert.False(g.Shown("Panel_Gameing"));
             Assert.Equal("ver " + UnityEngine.Application.version, g.Text("Text_ver"));
@@ -24,6 +25,7 @@ namespace GR15.Tests
         {
             var g = Game.New();
             g.Press("Button_StartGame_F");
+            Assert.Empty(g.Errors); // SiSenEnCi_OnOff_F and XianYuTeKuai_OnOff_F have their receiver
             int tili = gr15_main.my_tili;
             g.Press("Button_Event_Right_F");
             Assert.Equal(10, gr15_main.event_ID);

@@ -16,6 +16,22 @@ public partial class gr15_event_option : MonoBehaviour {
 		_main_ = GameObject.Find("ScriptBox").GetComponent<gr15_main>();
 	}
 
+	//开始游戏时按存档恢复食神恩赐与羡鱼特快按钮
+	void SiSenEnCi_OnOff_F(){
+		if(gr15_main.SiSenEnCi_OnOff == 1) Button_SiSenEnCi.SetActive(true);
+		else Button_SiSenEnCi.SetActive(false);
+	}
+	void XianYuTeKuai_OnOff_F(){
+		if(gr15_main.XianYuTeKuai_OnOff == 1) Button_XianYuTeKuai.SetActive(true);
+		else Button_XianYuTeKuai.SetActive(false);
+	}
+	public void Button_SiSenEnCi_F(){
+		_main_.dialogBox_("4900101", "食神恩赐的一份鸡腿饭..\n体力,饮食,饮水各+(幸运/5+食神好感),食神好感不超过等级.\n吃完需歇30秒才能再吃.", 150, "开吃!", "取消");
+	}
+	public void Button_XianYuTeKuai_F(){
+		_main_.dialogBox_("200401", "羡鱼特快专车已在门外候着..\n送你直达羡鱼镇驿站,尊享服务仅此一趟.", 150, "上车", "取消");
+	}
+
 	public void All_Event_option_F(string Event_txt = ""){
 		switch (Event_txt)//点按钮回调
 		{

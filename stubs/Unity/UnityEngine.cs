@@ -257,7 +257,7 @@ namespace UnityEngine
         static readonly List<Coroutine> routines = new List<Coroutine>();
         static readonly Dictionary<Coroutine, Func<bool>> waits = new Dictionary<Coroutine, Func<bool>>();
         public static double Time { get; private set; }
-        public static event Action<string> OnError = m => Console.Error.WriteLine("[Unity] " + m);
+        public static Action<string> OnError = m => Console.Error.WriteLine("[Unity] " + m);
 
         public static void Reset()
         {
@@ -265,6 +265,17 @@ namespace UnityEngine
         }
 
         internal static void Error(string m) => OnError(m);
+
+        // as Unity's player loop does, an exception in a script is logged and the game goes on
+        public static void Catch(Action act)
+        {
+            try { act(); }
+            catch (Exception e)
+            {
+                while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
+                Error(e.GetType().Name + ": " + e.Message + "\n" + e.StackTrace);
+            }
+        }
         static readonly List<Func<bool>> updates = new List<Func<bool>>();
         // an action on each frame until it answers false (tweens)
         internal static void EveryFrame(Func<bool> update) => updates.Add(update);
@@ -286,7 +297,7 @@ namespace UnityEngine
             for (var t = c.GetType(); t != null; t = t.BaseType)
             {
                 var m = t.GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
-                if (m != null) { m.Invoke(c, null); return true; }
+                if (m != null) { Catch(() => m.Invoke(c, null)); return true; }
             }
             if (report) Error("Trying to Invoke method: " + c.GetType().Name + "." + methodName + " couldn't be called.");
             return false;
@@ -302,7 +313,10 @@ namespace UnityEngine
         static void Advance(Coroutine co)
         {
             waits.Remove(co); routines.Remove(co);
-            if (co.owner.gameObject.destroyed || !co.routine.MoveNext()) return;
+            if (co.owner.gameObject.destroyed) return;
+            bool more = false;
+            Catch(() => more = co.routine.MoveNext());
+            if (!more) return;
             switch (co.routine.Current)
             {
                 case WaitForSeconds w: double until = Time + w.seconds; waits[co] = () => Time >= until; break;
@@ -325,7 +339,7 @@ namespace UnityEngine
             foreach (var t in timers.Where(t => t.at <= Time).OrderBy(t => t.at).ToArray())
             {
                 timers.Remove(t);
-                if (Alive(t.owner)) t.act();
+                if (Alive(t.owner)) Catch(t.act);
             }
             foreach (var u in updates.ToArray()) if (!u()) updates.Remove(u);
             foreach (var co in routines.ToArray())
