@@ -28,14 +28,13 @@ namespace GR15.Tests
         public static Game New(string server = "http://127.0.0.1:9/GR15")
         {
             PlayerPrefs.FilePath = Path.Combine(Path.GetTempPath(), "gr15_test_" + Guid.NewGuid().ToString("N"));
-            PlayerPrefs.Reload();
-            foreach (var f in firstValues.Keys) f.SetValue(null, firstValues[f]);
-            return Open(server);
+            return Restart(server);
         }
 
-        // starts the game again on the same PlayerPrefs file, as a new run would
-        public static Game Open(string server = "http://127.0.0.1:9/GR15")
+        // a new run on the same PlayerPrefs file: statics back at their first values, then the scene starts
+        public static Game Restart(string server = "http://127.0.0.1:9/GR15")
         {
+            foreach (var f in firstValues.Keys) f.SetValue(null, firstValues[f]);
             PlayerPrefs.Reload();
             var g = new Game();
             Host.OnError = g.Errors.Add;
