@@ -52,13 +52,38 @@ namespace GR15.Tests
         public string Option(int n) => Text("Button_Event_option" + n);
         public string Dialog => Shown("Panel_dialogBox") ? Text("Panel_dialogBox") : null;
 
-        // presses a button: calls its handler, then lets a frame pass
+        // presses a button: calls its handler, then lets the frames pass that show its tips
         public void Press(string handler)
         {
             var c = Scene.Components.First(x => x.GetType().GetMethod(handler, Type.EmptyTypes) != null);
             c.GetType().GetMethod(handler, Type.EmptyTypes).Invoke(c, null);
-            Host.Step(0);
+            for (int i = 0; i < 4; i++) Host.Step(0);
         }
+
+        // goes to a scene, as a walk or a ride ends there
+        public void GoTo(int eventId)
+        {
+            gr15_main.event_ID = eventId;
+            Scene.ScriptBox.SendMessage("Event_Show_F");
+        }
+
+        // presses the option button that shows this text
+        public void Choose(string option)
+        {
+            for (int n = 1; n <= 7; n++)
+                if (Shown("Button_Event_option" + n) && Option(n) == option) { Press("Button_Event_option" + n + "_F"); return; }
+            throw new Xunit.Sdk.XunitException("no option " + option + " in scene " + gr15_main.event_ID);
+        }
+
+        // presses Yes until the dialog closes (a fight fought to its end), at most a number of rounds
+        public int YesUntilClosed(int rounds = 500)
+        {
+            int n = 0;
+            while (Shown("Panel_dialogBox") && n++ < rounds) Press("Button_DialogBox_Yes_F");
+            return n;
+        }
+
+        public string AllTips => string.Join(" | ", Tips);
 
         public void Run(float seconds) => Host.Run(seconds, 0.5f);
 
