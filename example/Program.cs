@@ -22,6 +22,7 @@ namespace GR15.Example
         public static void Main(string[] args)
         {
             Console.OutputEncoding = System.Text.Encoding.UTF8;
+            if (Environment.GetEnvironmentVariable("GR15_SERVER") == null) StartServer();
             scene = Scene.Build().Start();
             Console.WriteLine("GR15 (主15) - type a handler's name to press its button; also: type <InputField> <text>, wait <seconds>, pause, resume, quit");
             Console.WriteLine("server: " + gr15_main.Http_Head);
@@ -39,6 +40,16 @@ namespace GR15.Example
                 else if (lines.IsCompleted) { Do("quit"); break; }
                 else Tick();
             }
+        }
+
+        // with no address set, the server stand-in runs here on its loopback port, unless one runs there already
+        static void StartServer()
+        {
+            string data = Environment.GetEnvironmentVariable("GR15_SERVER_DATA") ?? "stubs/Server/server-data.json";
+            if (!System.IO.File.Exists(data)) data = System.IO.Path.Combine(AppContext.BaseDirectory, "server-data.json");
+            string uploads = Environment.GetEnvironmentVariable("GR15_SERVER_UPLOADS") ?? System.IO.Path.ChangeExtension(data, null) + "-uploads.log";
+            try { new GR15.Server.GameServer(int.Parse(Environment.GetEnvironmentVariable("GR15_SERVER_PORT") ?? "8015"), data, uploads).Start(); }
+            catch (System.Net.HttpListenerException) { }
         }
 
         static void Tick()
@@ -65,8 +76,7 @@ namespace GR15.Example
                 case "type":
                     if (words.Length < 2 || !scene.UI.TryGetValue(words[1], out var g) || g.GetComponent<InputField>() == null)
                         Console.WriteLine("(no such input field)");
-                    else if (!g.activeInHierarchy) Console.WriteLine("(" + words[1] + " is not on screen)");
-                    else g.GetComponent<InputField>().text = words.Length > 2 ? words[2] : string.Empty;
+                    else if (CanPress(g)) g.GetComponent<InputField>().text = words.Length > 2 ? words[2] : string.Empty;
                     break;
                 default: Press(words[0]); break;
             }
@@ -82,14 +92,22 @@ namespace GR15.Example
                 .FirstOrDefault(x => x.m != null);
             if (target.m == null) { Console.WriteLine("(no button calls " + handler + ")"); return; }
             string button = handler.EndsWith("_F") ? handler.Substring(0, handler.Length - 2) : handler;
-            if (scene.UI.TryGetValue("Panel_Ban", out var ban) && ban.activeInHierarchy) { Console.WriteLine("(Panel_Ban covers the screen)"); return; }
-            if (scene.UI.TryGetValue(button, out var g))
-            {
-                if (!g.activeInHierarchy) { Console.WriteLine("(" + button + " is not on screen)"); return; }
-                if (g.GetComponent<Button>() is Button b && !b.interactable) { Console.WriteLine("(" + button + " can't be pressed now)"); return; }
-            }
+            if (!scene.UI.TryGetValue(button, out var g)) { Console.WriteLine("(no button calls " + handler + ")"); return; }
+            if (!CanPress(g)) return;
+            if (g.GetComponent<Button>() is Button b && !b.interactable) { Console.WriteLine("(" + button + " can't be pressed now)"); return; }
             Host.Catch(() => target.m.Invoke(target.c, null));
         }
+
+        // what is on screen and not under the ban panel or an open dialog box, which cover the screen
+        static bool CanPress(GameObject g)
+        {
+            if (!g.activeInHierarchy) { Console.WriteLine("(" + g.name + " is not on screen)"); return false; }
+            foreach (var cover in new[] { "Panel_Ban", "Panel_dialogBox" })
+                if (scene.UI[cover].activeInHierarchy && !Under(g.transform, scene.UI[cover].transform)) { Console.WriteLine("(" + cover + " covers the screen)"); return false; }
+            return true;
+        }
+
+        static bool Under(Transform t, Transform panel) => t != null && (t == panel || Under(t.parent, panel));
 
         static string Plain(string s) => Regex.Replace(s ?? string.Empty, "<[^>]+>", string.Empty);
 

@@ -23,7 +23,8 @@ namespace GR15.Example
         public static Scene Build(string server = null)
         {
             Host.Reset();
-            gr15_main.Http_Head = server ?? Environment.GetEnvironmentVariable("GR15_SERVER") ?? "http://127.0.0.1:8015/GR15";
+            gr15_main.Http_Head = server ?? Environment.GetEnvironmentVariable("GR15_SERVER")
+                ?? "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("GR15_SERVER_PORT") ?? "8015") + "/GR15";
             var s = new Scene();
             s.ScriptBox = new GameObject("ScriptBox");
             s.ScriptBox.AddComponent<gr15_main>();

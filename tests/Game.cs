@@ -87,6 +87,19 @@ namespace GR15.Tests
 
         public void Run(float seconds) => Host.Run(seconds, 0.5f);
 
+        // lets the clock run in real time until the server's answers are in
+        public void WaitForServer() => Assert.True(Host.RunUntil(() => Host.Idle));
+
+        // the server stand-in on a free loopback port, with its data from this JSON
+        public static string Serve(string json)
+        {
+            string data = Path.Combine(Path.GetTempPath(), "gr15_data_" + Guid.NewGuid().ToString("N") + ".json");
+            File.WriteAllText(data, json);
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start(); int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port; probe.Stop();
+            return new GR15.Server.GameServer(port, data, data + ".uploads").Start().Address;
+        }
+
         // the texts of the tips shown since the scene was built
         public string[] Tips => Host.Scene.Select(o => o.GetComponent<TipsSystem>()).Where(t => t != null).Select(t => t.Text_Tips.text).ToArray();
     }

@@ -11,6 +11,7 @@ namespace GR15.Tests
         {
             var g = Game.New();
             g.Press("Button_StartGame_F");
+            g.WaitForServer();
             g.Press("Button_DialogBox_No_F"); // no server here: the code's own "加载失败" dialog
             return g;
         }

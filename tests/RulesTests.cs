@@ -10,6 +10,7 @@ namespace GR15.Tests
         {
             var g = Game.New();
             g.Press("Button_StartGame_F");
+            g.WaitForServer();
             g.Press("Button_DialogBox_No_F");
             return g;
         }

@@ -356,6 +356,9 @@ namespace UnityEngine
             }
         }
 
+        // no coroutine is waiting (for WWW, a delay)
+        public static bool Idle => routines.Count == 0;
+
         // runs the clock until a condition holds, waiting in real time (for WWW)
         public static bool RunUntil(Func<bool> done, float timeoutSeconds = 15f)
         {
