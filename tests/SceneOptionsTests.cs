@@ -29,5 +29,30 @@ namespace GR15.Tests
             Assert.Equal(silver + 10, gr15_main.my_silver);
             Assert.Equal(50, gr15_main.my_dogshit);
         }
+
+        [Fact] // scenes 160 to 340
+        public void ClosedShopBuysHidesAndFightsGoToTheirEnd()
+        {
+            var g = At(260);
+            g.Choose("停业装修中……");
+            int silver = gr15_main.my_silver;
+            g.Press("Button_DialogBox_Yes_F");
+            Assert.Contains("本店要的东西呢?", g.AllTips);
+            gr15_main.YangPi = 1; gr15_main.YeFuPi = 1;
+            g.Press("Button_DialogBox_Yes_F");
+            Assert.Equal(silver + 100, gr15_main.my_silver);
+            Assert.Equal(0, gr15_main.YangPi);
+            g.Press("Button_DialogBox_No_F");
+
+            g.GoTo(221);                        // on the river: a fight the home scenes' code has no values for
+            gr15_main.my_Qi_Other = 200;
+            gr15_main.my_LinQiao_Other = 200;
+            g.Scene.ScriptBox.SendMessage("TopShowValue_F");
+            g.Choose(g.Option(1));
+            Assert.Matches("^22101", gr15_main.dialogBox_id);
+            Assert.Contains("攻击 ", g.Dialog);
+            g.YesUntilClosed();
+            Assert.Equal(1, gr15_main.Kill_NanRen);
+        }
     }
 }
