@@ -54,5 +54,28 @@ namespace GR15.Tests
             g.YesUntilClosed();
             Assert.Equal(1, gr15_main.Kill_NanRen);
         }
+    
+        [Fact] // scenes 350 to 530
+        public void DivingIntoTheInkPoolAndPickingHaws()
+        {
+            var g = At(410);
+            g.Choose("潜入砚潭……");
+            g.Press("Button_DialogBox_Yes_F");
+            Assert.Equal(411, gr15_main.event_ID);
+            Assert.Equal("砚潭尊者.交战", g.Option(2));
+            g.Choose("砚潭.上浮");
+            g.Press("Button_DialogBox_Yes_F");
+            Assert.Equal(410, gr15_main.event_ID);
+
+            g.GoTo(430);
+            g.Choose("山楂林里摘山楂");
+            gr15_main.my_tili = 1;
+            g.Press("Button_DialogBox_Yes_F");
+            Assert.Contains("体力太低了", g.AllTips);
+            gr15_main.my_tili = 10;
+            g.Press("Button_DialogBox_Yes_F");
+            Assert.Equal(1, gr15_main.ShanZa);
+            Assert.Equal(9, gr15_main.my_tili);
+        }
     }
 }
