@@ -88,6 +88,7 @@ namespace GR15.Example
         // presses the button whose handler is named: a public method of a ScriptBox component
         static void Press(string handler)
         {
+            if (scene.UI.ContainsKey(handler)) handler += "_F"; // a button's own name presses it too
             var target = scene.Components.Select(c => (c, m: c.GetType().GetMethod(handler, BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null)))
                 .FirstOrDefault(x => x.m != null);
             if (target.m == null) { Console.WriteLine("(no button calls " + handler + ")"); return; }
