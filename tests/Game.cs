@@ -42,6 +42,17 @@ namespace GR15.Tests
             return g;
         }
 
+        // a new game started, its server's answer in (none here: the code's own "加载失败" dialog is closed), at a scene
+        public static Game Playing(int eventId = 1)
+        {
+            var g = New();
+            g.Press("Button_StartGame_F");
+            g.WaitForServer();
+            g.Press("Button_DialogBox_No_F");
+            if (eventId != 1) g.GoTo(eventId);
+            return g;
+        }
+
         // what Unity would log: exceptions in scripts, SendMessage without a receiver
         public readonly System.Collections.Generic.List<string> Errors = new System.Collections.Generic.List<string>();
 

@@ -7,19 +7,11 @@ namespace GR15.Tests
     // the jobs whose code is all in the first commit, each through the game's own code
     public class JobsTests
     {
-        static Game Playing()
-        {
-            var g = Game.New();
-            g.Press("Button_StartGame_F");
-            g.WaitForServer();
-            g.Press("Button_DialogBox_No_F"); // no server here: the code's own "加载失败" dialog
-            return g;
-        }
 
         [Fact] // J3
         public void ClockRestsAgesAndGrowsDung()
         {
-            var g = Playing();
+            var g = Game.Playing();
             gr15_main.my_tili = 50;
             g.Choose("上床休息(免费恢复体力)");
             g.Press("Button_DialogBox_Yes_F");
@@ -37,7 +29,7 @@ namespace GR15.Tests
         [Fact] // J6
         public void SceneOptionsPast10000DealAndFight()
         {
-            var g = Playing();
+            var g = Game.Playing();
             g.Press("Button_Event_Left_F");
             Assert.Equal(10000, gr15_main.event_ID);
             g.Choose("桑林伐木");
@@ -60,7 +52,7 @@ namespace GR15.Tests
         [Fact] // J7
         public void DialogBoxGrowsShrinksAndCloses()
         {
-            var g = Playing();
+            var g = Game.Playing();
             g.Press("Button_gouSi_Num_F");
             var rect = g.UI("Image_dialogBox").GetComponent<RectTransform>();
             Assert.Equal(340, rect.sizeDelta.y);
@@ -81,7 +73,7 @@ namespace GR15.Tests
         [Fact] // J8
         public void ChestAndVillainShowUpOnTheRoad()
         {
-            var g = Playing();
+            var g = Game.Playing();
             gr15_main.my_Lv = 10;
             gr15_main.my_silver = 50;
             gr15_main.my_tili = 100;
@@ -112,7 +104,7 @@ namespace GR15.Tests
         [Fact] // J9
         public void StatsPanelsShowAndClose()
         {
-            var g = Playing();
+            var g = Game.Playing();
             Assert.Contains("银两." + gr15_main.my_silver, g.Text("Text_TopValueShow"));
             g.Press("Button_TopValueShow_F");
             Assert.Contains("寿命 30000天", g.Text("Text_AllValueShow"));
@@ -133,7 +125,7 @@ namespace GR15.Tests
         [Fact] // J10
         public void BagListsShowWhatYouHave()
         {
-            var g = Playing();
+            var g = Game.Playing();
             gr15_main.BaDou = 2;
             g.Press("Button_SuCai_F");
             Assert.Contains("巴豆.2", g.Text("Text_bag_List"));
@@ -151,7 +143,7 @@ namespace GR15.Tests
         [Fact] // J11
         public void UpgradeASkillAndUseAnItem()
         {
-            var g = Playing();
+            var g = Game.Playing();
             var field = g.UI("InputField_UpLv_Skill").GetComponent<InputField>();
             g.Press("Button_Skill_F");
             g.Press("Button_UpLv_Skill_F");       // empty field: the help
@@ -183,7 +175,7 @@ namespace GR15.Tests
         [Fact] // J12
         public void MeditateAndBuyBagSpace()
         {
-            var g = Playing();
+            var g = Game.Playing();
             Assert.False(g.Shown("Button_DaZuo"));
             gr15_main.Skill_ZuoWangJin = 2;
             g.Run(30); // the button shows within a minute
@@ -208,7 +200,7 @@ namespace GR15.Tests
         [Fact] // J16
         public void RewardedAdPaysThenCoolsDown()
         {
-            var g = Playing();
+            var g = Game.Playing();
             int ads = gr15_main.ADS_num;
             g.Press("Button_ViewADS_F");
             g.Press("Button_DialogBox_Yes_F");
@@ -229,7 +221,7 @@ namespace GR15.Tests
         [Fact] // J18
         public void LevelUpAndTheBan()
         {
-            var g = Playing();
+            var g = Game.Playing();
             gr15_main.my_Exp = 10;
             g.Scene.ScriptBox.SendMessage("Lv_Exp_Function");
             Assert.Equal(1, gr15_main.my_Lv);
@@ -247,7 +239,7 @@ namespace GR15.Tests
         [Fact] // J19
         public void TipPopsUpUnderPanelTipsFadesAndGoes()
         {
-            var g = Playing();
+            var g = Game.Playing();
             g.Run(7); // the start's tips are gone
             Assert.Null(GameObject.FindWithTag("Panel_Tips").GetComponentInChildren<TipsSystem>());
             g.Press("Button_SouDon_Save_F");

@@ -6,21 +6,13 @@ namespace GR15.Tests
     // the rules the jobs rest on, where a fault would hide
     public class RulesTests
     {
-        static Game Playing()
-        {
-            var g = Game.New();
-            g.Press("Button_StartGame_F");
-            g.WaitForServer();
-            g.Press("Button_DialogBox_No_F");
-            return g;
-        }
 
         static int EnemyHP(Game g) => int.Parse(Regex.Match(g.Dialog, @"生命 (\d+)").Groups[1].Value);
 
         // one round against 瘸腿野狗 (攻击 4 防御 2 敏捷 1): the enemy's loss and the tip
         static (int loss, string tips) Round(int danSi, int linQiao)
         {
-            var g = Playing();
+            var g = Game.Playing();
             gr15_main.my_DanSi_Other = danSi;
             gr15_main.my_LinQiao_Other = linQiao;
             g.Scene.ScriptBox.SendMessage("TopShowValue_F");
@@ -50,7 +42,7 @@ namespace GR15.Tests
         [Fact]
         public void ExperienceCarriesOverIntoMoreLevelsButNotPastTheLifespan()
         {
-            var g = Playing();
+            var g = Game.Playing();
             gr15_main.my_Exp = 10 + 11 + 3; // Lv0 -> 1 needs 10, Lv1 -> 2 needs 11
             g.Scene.ScriptBox.SendMessage("Lv_Exp_Function");
             Assert.Equal(2, gr15_main.my_Lv);
@@ -67,7 +59,7 @@ namespace GR15.Tests
         [Fact]
         public void BanFollowsThePlayTimeBounds()
         {
-            var g = Playing();
+            var g = Game.Playing();
             gr15_main.my_Lv = 60;
             gr15_main.timer = 50000;            // 60 levels after 50000 ticks: allowed
             g.Scene.ScriptBox.SendMessage("YanZen_F");
@@ -76,7 +68,7 @@ namespace GR15.Tests
             g.Scene.ScriptBox.SendMessage("YanZen_F");
             Assert.True(g.Shown("Panel_Ban"));
 
-            g = Playing();
+            g = Game.Playing();
             gr15_main.my_xiaYi = 500;
             gr15_main.Cheat_PHP = 120;          // the server's word goes first
             g.Scene.ScriptBox.SendMessage("YanZen_F");
@@ -89,7 +81,7 @@ namespace GR15.Tests
         [Fact]
         public void HungerDrainsStaminaAndEmptyStaminaSendsYouHome()
         {
-            var g = Playing();
+            var g = Game.Playing();
             g.Press("Button_Event_Right_F");
             gr15_main.my_food = 0;
             gr15_main.my_tili = 3;

@@ -5,20 +5,11 @@ namespace GR15.Tests
     // J5: scene options below 10000, All_Event_option_F then EventOption_Run on Yes
     public class SceneOptionsTests
     {
-        static Game At(int eventId)
-        {
-            var g = Game.New();
-            g.Press("Button_StartGame_F");
-            g.WaitForServer();
-            g.Press("Button_DialogBox_No_F");
-            g.GoTo(eventId);
-            return g;
-        }
 
         [Fact] // scenes 10 to 150
         public void DungBuyerInTheFieldsPaysForAHundred()
         {
-            var g = At(10);
+            var g = Game.Playing(10);
             g.Choose("堆肥人要买你的狗屎");
             Assert.Equal("1004", gr15_main.dialogBox_id);
             int silver = gr15_main.my_silver;
@@ -33,7 +24,7 @@ namespace GR15.Tests
         [Fact] // scenes 160 to 340
         public void ClosedShopBuysHidesAndFightsGoToTheirEnd()
         {
-            var g = At(260);
+            var g = Game.Playing(260);
             g.Choose("停业装修中……");
             int silver = gr15_main.my_silver;
             g.Press("Button_DialogBox_Yes_F");
@@ -58,7 +49,7 @@ namespace GR15.Tests
         [Fact] // scenes 350 to 530
         public void DivingIntoTheInkPoolAndPickingHaws()
         {
-            var g = At(410);
+            var g = Game.Playing(410);
             g.Choose("潜入砚潭……");
             g.Press("Button_DialogBox_Yes_F");
             Assert.Equal(411, gr15_main.event_ID);

@@ -4,20 +4,11 @@ namespace GR15.Tests
 {
     public class ServicesTests
     {
-        static Game At(int eventId)
-        {
-            var g = Game.New();
-            g.Press("Button_StartGame_F");
-            g.WaitForServer();
-            g.Press("Button_DialogBox_No_F");
-            g.GoTo(eventId);
-            return g;
-        }
 
         [Fact] // J13
         public void BlackDogBoxCountsDownTakesTapsAndPaysOut()
         {
-            var g = At(1);
+            var g = Game.Playing(1);
             g.Choose("投食巴豆秘制肉排……");
             g.Press("Button_DialogBox_Yes_F");
             Assert.Contains("投喂条件不足", g.AllTips);
@@ -38,7 +29,7 @@ namespace GR15.Tests
         [Fact] // J14
         public void BoughtServicesShowTheirButtonsAgainAndAreUsedOnce()
         {
-            var g = At(490);
+            var g = Game.Playing(490);
             g.Choose("山楂村食神庙祈福");
             gr15_main.my_silver = 1314;
             g.Press("Button_DialogBox_Yes_F");
