@@ -561,7 +561,7 @@ public partial class gr15_event_option : MonoBehaviour {
 				break;
 			//青萍寺
 			case "青萍寺捐银上香":
-				_main_.dialogBox_("33001", "捐银两200上柱香,青萍寺好感+1.", 150, "上香", "取消");
+				_main_.dialogBox_("33001", "阿弥陀佛...施主既来此,便是与我佛有缘..佛说,欲度人先度己,来来来,去上柱香吧..\n上香并捐银200.青萍寺好感+1\n\n<color=red>青萍寺好感 " + gr15_main.HaoGan_QinPinSi + "</color>", 200, "确认", "取消",18);
 				break;
 			case "入静室细览佛法":
 				_main_.dialogBox_("33002", "静室用度银两500,遍览佛经得经验..\n学识300以上,幸运好者慧根+1.", 150, "入静室", "取消");
