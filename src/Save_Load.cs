@@ -391,6 +391,7 @@ public class Save_Load : MonoBehaviour {
 		{ 
 			char[] delimiterChars = {'#'};
 			S_P = (gr15_main.SLab).Split(delimiterChars);
+			try {//早期版本的存档字段较少,缺少的字段保持默认值
 			gr15_main.ID_sole = S_P[0];
 			gr15_main.my_Lv = int.Parse(S_P[1]);
 			gr15_main.my_Exp = int.Parse(S_P[2]);
@@ -722,6 +723,7 @@ public class Save_Load : MonoBehaviour {
 			gr15_main.IAP_ = int.Parse(S_P[325]);
 			gr15_main.Skill_LangYaPaoXiaoSa = int.Parse(S_P[326]);
 			gr15_main.XinPianYaoSi = int.Parse(S_P[327]);
+			} catch (System.IndexOutOfRangeException) { } catch (System.FormatException) { }
 		}
 	}
 }

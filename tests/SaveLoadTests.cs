@@ -31,5 +31,24 @@ namespace GR15.Tests
             Game.Restart();
             Assert.Equal(99, gr15_main.my_silver);
         }
+
+        [Fact] // J17: a save written by an earlier version, with fewer fields, or cut short
+        public void AnOlderOrCutSaveLoadsTheFieldsItHas()
+        {
+            var g = Game.New();
+            gr15_main.my_silver = 1234;
+            gr15_main.GuiMao = 5;
+            g.Press("Button_SouDon_Save_F");
+            string[] fields = UnityEngine.PlayerPrefs.GetString("SLab").Split('#');
+            foreach (string save in new[] { string.Join("#", fields, 0, 300) + "#", string.Join("#", fields, 0, 47) })
+            {
+                UnityEngine.PlayerPrefs.SetString("SLab", save);
+                UnityEngine.PlayerPrefs.Save();
+                g = Game.Restart();
+                Assert.Empty(g.Errors);
+                Assert.Equal(1234, gr15_main.my_silver);
+                Assert.Equal(0, gr15_main.GuiMao);
+            }
+        }
     }
 }
