@@ -47,6 +47,15 @@ namespace GR15.Tests
             g.YesUntilClosed();
             Assert.Equal(1, gr15_main.Kill_Gou);
             Assert.Contains("战斗胜利", g.AllTips);
+
+            g.GoTo(10130);                      // the old man has one of three offers every time
+            for (int i = 0; i < 40; i++)
+            {
+                g.Choose("丹炉旁的神秘老人");
+                Assert.NotNull(g.Dialog);
+                Assert.Matches("^1013020[123]$", gr15_main.dialogBox_id);
+                g.Press("Button_DialogBox_No_F");
+            }
         }
 
         [Fact] // J7

@@ -370,7 +370,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                 _main_.dialogBox_("1013010", "这片巨大的古代城市遗迹...如果仔细探索,也许会有一番不小的收获..\n每次探索需要体力5+,有机会收获迷迭香,猫薄荷,银两甚至直接获得学识..", 180, "进入探索..", "取消");
                 break;
             case "丹炉旁的神秘老人":
-                int ap3arr = UnityEngine.Random.Range(0, 4);
+                int ap3arr = UnityEngine.Random.Range(0, 3);
                 if (ap3arr == 0)
                 {
                     _main_.dialogBox_("10130201", "世人尊称老夫一声药老..其实小老儿不过仙门丹鼎宗一弃徒罢了..不提不提..\n我这里能提供地级培元丹的代炼服务,而且炼制方案有很多,不过目前最适合你的方案是:\n玄级培元丹*1,冥河水*2,风之心*3,精华紫丸*4,银两5千,桃花酒*5..\n哦,这酒不入药,是小老儿自己喝.", 240, "确认", "取消");
