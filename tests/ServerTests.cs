@@ -79,6 +79,15 @@ namespace GR15.Tests
             Assert.Equal(silver + 3000, gr15_main.my_silver);
             g.Press("Button_Gift_Other1_F");
             Assert.Equal("http://127.0.0.1/other1", UnityEngine.Application.OpenedURLs[^1]);
+
+            g = Game.Playing();                 // no server, so no links: the guide's own address, and tips
+            g.Press("Button_Go_Help_F");
+            g.Press("Button_DialogBox_Yes_F");
+            Assert.Equal("https://guide.example/gr15/help", UnityEngine.Application.OpenedURLs[^1]);
+            g.Press("Button_Gift_F");
+            foreach (var link in new[] { "Button_WeiDian_F", "Button_Gift_Other1_F", "Button_Gift_Other2_F" }) g.Press(link);
+            Assert.Contains("获取地址失败", g.AllTips);
+            Assert.Empty(g.Errors);
         }
     }
 }

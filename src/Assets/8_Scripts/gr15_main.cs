@@ -1599,7 +1599,7 @@ public class gr15_main : MonoBehaviour {
     }
 
     public void Button_WeiDian_F(){//打开支持网页链接
-        if (Buy_Link.Length > 3){
+        if (Buy_Link != null && Buy_Link.Length > 3){
             Application.OpenURL(Buy_Link);
         }
         else{
@@ -1608,7 +1608,7 @@ public class gr15_main : MonoBehaviour {
     }
 
     public void Button_Gift_Other1_F(){//备用链接1
-        if (Other1_Link.Length > 1)
+        if (Other1_Link != null && Other1_Link.Length > 1)
         {
             Application.OpenURL(Other1_Link);
         }
@@ -1619,7 +1619,7 @@ public class gr15_main : MonoBehaviour {
     }
 
     public void Button_Gift_Other2_F(){
-        if (Other2_Link.Length > 1)
+        if (Other2_Link != null && Other2_Link.Length > 1)
         {
             Application.OpenURL(Other2_Link);
         }
@@ -1938,7 +1938,7 @@ public class gr15_main : MonoBehaviour {
                 tips_("银两+380,体食水全满..你是恶棍是你", 0f);
                 break;
             case "内置攻略":
-                if (Help_Link.Length > 3){
+                if (Help_Link != null && Help_Link.Length > 3){
                     Application.OpenURL(Help_Link);
                 }
                 else{
