@@ -102,7 +102,7 @@ public partial class gr15_event_option : MonoBehaviour
                                 gr15_main.LangPi += 1;
                                 tips_("你获得1张狼皮!", 0.7f);
                             }
-                            else if (gr15_main.Skill_LangZuaGong < 1 && Random.Range(0, 10) > 4)
+                            if (gr15_main.Skill_LangZuaGong < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_LangZuaGong = 1;
                                 _main_.dialogBox_("9", "在与" + hs4 + "的战斗中,\n你领悟出了狼爪功(每级体魄+1命中+1)", 150, "确认", "取消", 18);

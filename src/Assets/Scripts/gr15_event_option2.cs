@@ -4065,7 +4065,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                 gr15_main.LangPi += 1;
                                 tips_("你获得1张狼皮!", 0.7f);
                             }
-                            else if(gr15_main.Skill_LangYaFenQuan < 1 && Random.Range(0, 10) > 4)
+                            if(gr15_main.Skill_LangYaFenQuan < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_LangYaFenQuan = 1;
                                 _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了狼牙风拳(气+2灵巧+1)", 150, "确认", "取消", 18);
@@ -4166,7 +4166,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                 gr15_main.YeZuCangYa += 1;
                                 tips_("你获得1枚野猪长牙!", 0.7f);
                             }
-                            else if(gr15_main.Skill_ZuTuGong < 1 && Random.Range(0, 10) > 4)
+                            if(gr15_main.Skill_ZuTuGong < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_ZuTuGong = 1;
                                 _main_.dialogBox_("9", "在与" + text4 + "的较量中,你领悟出了猪突功(胆识+2)", 150, "确认", "取消", 18);
