@@ -4817,13 +4817,13 @@ public partial class gr15_event_option : MonoBehaviour
 
                 break;
             case "3003":
-                if (gr15_event.bl3001 > 0)
+                if (gr15_event.bl3003 > 0)
                 {
                     if (gr15_main.Skill_ZuiJianJue == 0)
                     {
                         if (gr15_main.my_tili > 2)
                         {
-                            gr15_event.bl3001 -= 1;
+                            gr15_event.bl3003 -= 1;
                             gr15_main.my_tili = gr15_main.my_tili - 2;
                             GameObject.Find("ScriptBox").SendMessage("TopShowValue_F");
                             int my_temp = Random.Range(0, gr15_main.my_xinYun);
@@ -4831,7 +4831,7 @@ public partial class gr15_event_option : MonoBehaviour
                             {
                                 Panel_dialogBox.SetActive(false);
                                 gr15_main.Skill_ZuiJianJue = 1;
-                                _main_.dialogBox_("1", "<color=red>真是好运到爆!竟然意外打扫到隐士醉道人的房间! \n枕头下的一方小木匣上贴着一张纸条,上书:醉道人随兴所创醉剑诀(每级灵巧+1命中+1),赠予有缘人!</color>,180", 150, "确认", "取消",18);
+                                _main_.dialogBox_("1", "<color=red>真是好运到爆!竟然意外打扫到隐士醉道人的房间! \n枕头下的一方小木匣上贴着一张纸条,上书:醉道人随兴所创醉剑诀(每级灵巧+1命中+1),赠予有缘人!</color>", 150, "确认", "取消",18);
                                 
                                 
                                 

@@ -41,7 +41,7 @@ public class gr15_event : MonoBehaviour {
     public static int  Go_CD;
 
 
-    public static int bl1001,bl2001,bl2001_R,bl3001,bl5002;
+    public static int bl1001,bl2001,bl2001_R,bl3001,bl3003,bl5002;
 
     gr15_main _main_;
     void Start()
@@ -2254,6 +2254,7 @@ Button_Event_option3.transform.GetComponentInChildren<Text>().text = "来自圣�
             case 30:
 
                 bl3001 = 3;
+                bl3003 = 3;
                 Text_Event.text = ze+"羡鱼镇.云来客栈</size>\n"+"钱员外的产业之一，十几年前为了拿下这块靠近驿站的黄金地皮建客栈，费了很大的周折花了很多的心思，最终花重金打通关节才得偿所愿！\n事实证明，这笔成本高昂的买卖非常成功！如同店名，用客似云来日进斗金来形容毫不夸张。";
 
                 Button_Event_option1.transform.GetComponentInChildren<Text>().text = "与云来客栈掌柜对话";
