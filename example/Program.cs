@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -70,7 +71,9 @@ namespace GR15.Example
                 case "pause": scene.Main.OnApplicationPause(true); break;
                 case "resume": scene.Main.OnApplicationPause(false); break;
                 case "wait":
-                    var end = DateTime.Now.AddSeconds(float.Parse(words.Length > 1 ? words[1] : "1", System.Globalization.CultureInfo.InvariantCulture));
+                    if (!float.TryParse(words.Length > 1 ? words[1] : "1", NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float seconds) || !float.IsFinite(seconds))
+                    { Console.WriteLine("(wait takes a number of seconds)"); break; }
+                    var end = DateTime.Now.AddSeconds(seconds);
                     while (DateTime.Now < end) { Thread.Sleep((int)(Frame * 1000)); Tick(); }
                     break;
                 case "type":

@@ -26,6 +26,22 @@ namespace GR15.Tests
             Assert.Equal(56, gr15_main.my_tili);
         }
 
+        [Fact] // J3 from example/: a wait with no number says so, and the game goes on
+        public void ExampleWaitWithoutANumberGoesOn()
+        {
+            var run = new System.Diagnostics.ProcessStartInfo("dotnet", typeof(GR15.Example.Program).Assembly.Location)
+                { RedirectStandardInput = true, RedirectStandardOutput = true };
+            run.Environment["GR15_SERVER"] = "http://127.0.0.1:9/GR15";
+            run.Environment["GR15_PREFS"] = System.IO.Path.GetTempFileName();
+            using var example = System.Diagnostics.Process.Start(run);
+            example.StandardInput.Write("wait abc\nwait 0.1\n");
+            example.StandardInput.Close();
+            string shown = example.StandardOutput.ReadToEnd();
+            example.WaitForExit();
+            Assert.Equal(0, example.ExitCode);
+            Assert.Contains("(wait takes a number of seconds)\n> wait 0.1", shown);
+        }
+
         [Fact] // J6
         public void SceneOptionsPast10000DealAndFight()
         {
