@@ -1,6 +1,4 @@
 using UnityEngine;
-using DG.Tweening;
-using System;
 
 public partial class gr15_event_option2 : MonoBehaviour
 {
@@ -37,7 +35,7 @@ public partial class gr15_event_option2 : MonoBehaviour
             case "瘸腿野狗!交战!":
                 if (gr15_main.my_tili > 1)
                 {
-                    di_HP = 49 + UnityEngine.Random.Range(0, 10);
+                    di_HP = 49 + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1003020", "<color=red><size=22>瘸腿野狗</size>\n攻击 " + 4 + " 防御 " + 2 + " 敏捷 " + 1 + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -49,7 +47,7 @@ public partial class gr15_event_option2 : MonoBehaviour
             case "狡诈山猫!交战!":
                 if (gr15_main.my_tili > 1)
                 {
-                    di_HP = 324 + UnityEngine.Random.Range(0, 10);
+                    di_HP = 324 + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1003030", "<color=red><size=22>狡诈山猫</size>\n攻击 " + 10 + " 防御 " + 2 + " 敏捷 " + 6 + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -65,7 +63,7 @@ public partial class gr15_event_option2 : MonoBehaviour
             case "COS行商钓鱼刷山贼":
                 if (gr15_main.my_tili > 1)
                 {
-                    di_HP = 784 + UnityEngine.Random.Range(0, 10);
+                    di_HP = 784 + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1004020", "<color=red><size=22>游荡山贼</size>\n攻击 " + 16 + " 防御 " + 8 + " 敏捷 " + 4 + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -77,7 +75,7 @@ public partial class gr15_event_option2 : MonoBehaviour
             case "长牙野猪!交战!":
                 if (gr15_main.my_tili > 1)
                 {
-                    di_HP = 2500 + UnityEngine.Random.Range(0, 10);
+                    di_HP = 2500 + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1004030", "<color=red><size=22>长牙野猪</size>\n攻击 " + 15 + " 防御 " + 25 + " 敏捷 " + 10 + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -93,7 +91,7 @@ public partial class gr15_event_option2 : MonoBehaviour
             case "饥饿孤狼!交战!":
                 if (gr15_main.my_tili > 1)
                 {
-                    di_HP = 4900 + UnityEngine.Random.Range(0, 10);
+                    di_HP = 4900 + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1005020", "<color=red><size=22>饥饿孤狼</size>\n攻击 " + 35 + " 防御 " + 15 + " 敏捷 " + 20 + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -105,7 +103,7 @@ public partial class gr15_event_option2 : MonoBehaviour
             case "吊睛白额虎!激战!":
                 if (gr15_main.my_tili > 1)
                 {
-                    di_HP = 16900 + UnityEngine.Random.Range(0, 10);
+                    di_HP = 16900 + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1005030", "<color=red><size=22>吊睛白额虎</size>\n攻击 " + 50 + " 防御 " + 35 + " 敏捷 " + 45 + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -122,20 +120,20 @@ public partial class gr15_event_option2 : MonoBehaviour
                 _main_.dialogBox_("9", "我黑水门行事百无禁忌,外事任务自行交接,一应奖励自行前往天工楼兑换.\n\n<color=red>黑水门好感 " + gr15_main.HaoGan_HeiSuiMen + "</color>", 180, "确认", "取消");
                 break;
             case "黑水门物资任务":
-                int ap1 = UnityEngine.Random.Range(0, 4);
-                if (ap1 == 0)
+                int renWu = Random.Range(0, 4);
+                if (renWu == 0)
                 {
                     _main_.dialogBox_("10060201", "黑水门正在研制新口味行军丹,长期收购各种物资..\n捐出韭菜*9可获得黑水门好感*1.", 150, "确认", "取消");
                 }
-                if (ap1 == 1)
+                if (renWu == 1)
                 {
                     _main_.dialogBox_("10060202", "黑水门正在研制新口味行军丹,长期收购各种物资..\n捐出五仁饼*2可获得黑水门好感*2.", 150, "确认", "取消");
                 }
-                if (ap1 == 2)
+                if (renWu == 2)
                 {
                     _main_.dialogBox_("10060203", "黑水门正在研制新口味行军丹,长期收购各种物资..\n捐出竹叶青*5可获得黑水门好感*3.", 150, "确认", "取消");
                 }
-                if (ap1 == 3)
+                if (renWu == 3)
                 {
                     _main_.dialogBox_("10060204", "黑水门正在研制新口味行军丹,长期收购各种物资..\n捐出玉米*9,姜*9,刺刺果*9可获得黑水门好感*5.", 150, "确认", "取消");
                 }
@@ -144,24 +142,24 @@ public partial class gr15_event_option2 : MonoBehaviour
                 _main_.dialogBox_("1006030", "我黑水门..源远流长声名远扬..\n附近却有宵小之辈借我宗门名号自行其事..\n我们希望你这般如此如此,如此这般这般..\n琢磨了半天,你总算是听明白了..\n去教训教训黑水贼,但是呢,一定要手下留情..\n..总之,贵圈乱与我干?只要带回黑水贼臂巾,每件领1点黑水门好感就得了!", 230, "确认", "取消");
                 break;
             case "黑水门天工楼":
-                int ap2 = UnityEngine.Random.Range(0, 5);
-                if (ap2 == 0)
+                int duiHuan = Random.Range(0, 5);
+                if (duiHuan == 0)
                 {
                     _main_.dialogBox_("10060401", "200好感可以兑换黑水基础心法(灵巧2悟性2)..", 150, "确认", "取消");
                 }
-                if (ap2 == 1)
+                if (duiHuan == 1)
                 {
                     _main_.dialogBox_("10060402", "200好感可以兑换黑水基础拳法(命中2悟性2)..", 150, "确认", "取消");
                 }
-                if (ap2 == 2)
+                if (duiHuan == 2)
                 {
                     _main_.dialogBox_("10060403", "15好感可以兑换黄级培元丹..", 150, "确认", "取消");
                 }
-                if (ap2 == 3)
+                if (duiHuan == 3)
                 {
                     _main_.dialogBox_("10060404", "200好感可以兑换玄级培元丹..", 150, "确认", "取消");
                 }
-                if (ap2 == 4)
+                if (duiHuan == 4)
                 {
                     _main_.dialogBox_("10060405", "25浓缩黑泥可为你炼制1枚精华紫丸..每次炼制需10好感度", 150, "确认", "取消");
                 }
@@ -196,7 +194,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 20;
                     di_FY = 12;
                     di_MJ = 8;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1008020", "<color=red><size=22>黑水贼杂兵</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -211,7 +209,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 40;
                     di_FY = 18;
                     di_MJ = 16;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1008030", "<color=red><size=22>黑水贼巡山旗</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -266,7 +264,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 6;
                     di_FY = 8;
                     di_MJ = 14;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10120201", "<color=red><size=22>蹦蹦兔</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -281,7 +279,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 12;
                     di_FY = 12;
                     di_MJ = 32;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10120202", "<color=red><size=22>疾风兔</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -296,7 +294,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 22;
                     di_FY = 16;
                     di_MJ = 48;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10120203", "<color=red><size=22>裂风兔</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -311,7 +309,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 26;
                     di_FY = 18;
                     di_MJ = 14;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10120301", "<color=red><size=22>原野狼</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -326,7 +324,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 38;
                     di_FY = 24;
                     di_MJ = 18;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10120302", "<color=red><size=22>锐爪狼</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -341,7 +339,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 52;
                     di_FY = 42;
                     di_MJ = 24;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10120303", "<color=red><size=22>绿毛巨吻狼</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -356,7 +354,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 30;
                     di_FY = 24;
                     di_MJ = 28;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10120401", "<color=red><size=22>游牧猎手</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -370,16 +368,16 @@ public partial class gr15_event_option2 : MonoBehaviour
                 _main_.dialogBox_("1013010", "这片巨大的古代城市遗迹...如果仔细探索,也许会有一番不小的收获..\n每次探索需要体力5+,有机会收获迷迭香,猫薄荷,银两甚至直接获得学识..", 180, "进入探索..", "取消");
                 break;
             case "丹炉旁的神秘老人":
-                int ap3arr = UnityEngine.Random.Range(0, 3);
-                if (ap3arr == 0)
+                int laoRen = Random.Range(0, 3);
+                if (laoRen == 0)
                 {
                     _main_.dialogBox_("10130201", "世人尊称老夫一声药老..其实小老儿不过仙门丹鼎宗一弃徒罢了..不提不提..\n我这里能提供地级培元丹的代炼服务,而且炼制方案有很多,不过目前最适合你的方案是:\n玄级培元丹*1,冥河水*2,风之心*3,精华紫丸*4,银两5千,桃花酒*5..\n哦,这酒不入药,是小老儿自己喝.", 240, "确认", "取消");
                 }
-                else if (ap3arr == 1)
+                else if (laoRen == 1)
                 {
                     _main_.dialogBox_("10130202", "小老儿这里提供最新鲜的辟谷丹,开炉即食,入口即化,无CD..目前仅酸辣小面口味的还有存货.有需要请抓紧..\n\n6666银两一枚,使用后饮食+99,饮水+99", 180, "确认", "取消");
                 }
-                else if (ap3arr == 2)
+                else if (laoRen == 2)
                 {
                     _main_.dialogBox_("10130203", "小老儿这里提供最新鲜的天香丸,开炉即食,入口即化,无CD..目前仅榴莲口味的还有存货.有需要请抓紧..\n\n9999银两一枚,使用后体力+99,饮食+33,饮水+33", 180, "确认", "取消");
                 }
@@ -397,7 +395,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 31;
                     di_FY = 23;
                     di_MJ = 19;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10140201", "<color=red><size=22>荒野狼</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -412,7 +410,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 46;
                     di_FY = 32;
                     di_MJ = 26;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10140202", "<color=red><size=22>恐爪狼</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -427,7 +425,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 60;
                     di_FY = 50;
                     di_MJ = 32;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10140203", "<color=red><size=22>灰毛锯齿狼</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -442,7 +440,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 38;
                     di_FY = 32;
                     di_MJ = 42;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10140301", "<color=red><size=22>宝藏猎人</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -471,7 +469,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 38;
                     di_FY = 68;
                     di_MJ = 24;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10160201", "<color=red><size=22>巨大沙虫\n<color=black>菊花是菊花,嘴巴也是菊花的可怕生物..</color>\n</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -483,10 +481,10 @@ public partial class gr15_event_option2 : MonoBehaviour
             case "沙脊龙!交战!":
                 if (gr15_main.my_tili > 1)
                 {
-                    di_GJ = 59 + UnityEngine.Random.Range(0, 10);
-                    di_FY = 131 + UnityEngine.Random.Range(0, 10);
-                    di_MJ = 100 + gr15_main.my_Lv + UnityEngine.Random.Range(0, 10);
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_GJ = 59 + Random.Range(0, 10);
+                    di_FY = 131 + Random.Range(0, 10);
+                    di_MJ = 100 + gr15_main.my_Lv + Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10160202", "<color=red><size=22>沙脊龙\n<color=black>地行龙,亚龙种..可那也是龙啊..会掉龙..蛋?</color>\n</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -501,7 +499,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 36;
                     di_FY = 40;
                     di_MJ = 38;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10160203", "<color=red><size=22>沙匪</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -524,24 +522,24 @@ public partial class gr15_event_option2 : MonoBehaviour
                 _main_.dialogBox_("1017030", "刚上任的农业大臣托马斯.茴旋.T正忙着研究马饲料,自从上任大臣移民之后,给他留下了一摊子未完事宜..\n虽然很忙,但如果你有吃食方面的需求,他还是会全力满足的,毕竟在这个穷困潦倒的国度,能赚钱之事便是头等大事..\n我们有鲜美的杂菜鲶鱼浓汤,体力20,饮食20,饮水20,只需300银两", 240, "听起来就很好吃啊..", "取消");
                 break;
             case "邦托乌国的特产":
-                int ap6rua = UnityEngine.Random.Range(0, 5);
-                if (ap6rua == 0)
+                int teChan = Random.Range(0, 5);
+                if (teChan == 0)
                 {
                     _main_.dialogBox_("10170401", "我们这边特产优质鳄鱼皮,尊贵的东方客人,您只需要100银就能买到了!", 150, "确认", "取消");
                 }
-                else if (ap6rua == 1)
+                else if (teChan == 1)
                 {
                     _main_.dialogBox_("10170402", "由王国首席设计师,哈哈..我的小儿子倾情设计!限量工艺皮具,鳄皮手环(胆识+2),售价15000银.\n每人限购1份哟.", 180, "确认", "取消");
                 }
-                else if (ap6rua == 2)
+                else if (teChan == 2)
                 {
                     _main_.dialogBox_("10170403", "由王国首席皮匠,嘿嘿..我的大儿子手工打造!限量工艺皮具,鳄皮腰带(胆识+2),售价15000银.\n每人限购1份哟.", 180, "确认", "取消");
                 }
-                else if (ap6rua == 3)
+                else if (teChan == 3)
                 {
                     _main_.dialogBox_("10170404", "由王国首席女战士,咳..我大儿媳妇的妹妹同时也是我好兄弟的儿媳妇灵感原创!限量工艺皮具,情趣小皮鞭(命中+2),谁玩谁知道..售价15000银.\n每人限购1份哟..如果您想认识她,也许我可以帮上忙..嘿嘿", 200, "确认", "取消");
                 }
-                else if (ap6rua == 4)
+                else if (teChan == 4)
                 {
                     _main_.dialogBox_("10170405", "由国王陛下亲自设计并塑造的白陶雕塑!极其珍贵的收藏级艺术品!白陶雕塑(学识+10),售价9999银.\n每人限购1份哟..国王陛下万岁!", 180, "确认", "取消");
                 }
@@ -555,7 +553,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 56;
                     di_FY = 50;
                     di_MJ = 12;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1018020", "<color=red><size=22>鳄鱼</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -579,7 +577,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 33;
                     di_FY = 24;
                     di_MJ = 66;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1019040", "<color=red><size=22>偷鱼怪喵</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -595,7 +593,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 64;
                     di_FY = 80;
                     di_MJ = 20;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1020010", "<color=red><size=22>灰沼鳄</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -617,7 +615,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 42;
                     di_FY = 50;
                     di_MJ = 24;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1022010", "<color=red><size=22>肋腮巨犬</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -632,7 +630,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 46;
                     di_FY = 31;
                     di_MJ = 78;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1022020", "<color=red><size=22>红眼喵妖</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -647,7 +645,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 26;
                     di_FY = 21;
                     di_MJ = 32;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("1022030", "<color=red><size=22>侏儒鱼人</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -694,23 +692,23 @@ public partial class gr15_event_option2 : MonoBehaviour
                 break;
             //白鲸镇.贸易所
             case "白鲸贸易所挂牌求购":
-                int g1 = UnityEngine.Random.Range(0, 3);
-                if (g1 == 0)
+                int qiuGou = Random.Range(0, 3);
+                if (qiuGou == 0)
                 {
                     _main_.dialogBox_("10260101", "有皮货商人在求购虎皮*5,野狐皮*5,鳄鱼皮*5.对方开出的报酬是银两2000.", 150, "确认", "取消");
                 }
-                else if (g1 == 1)
+                else if (qiuGou == 1)
                 {
                     _main_.dialogBox_("10260102", "有投机商人在求购风之心*5,沙之花*5,五仁饼*5.对方开出的报酬是银两5000.", 150, "确认", "取消");
                 }
-                else if (g1 == 2)
+                else if (qiuGou == 2)
                 {
                     _main_.dialogBox_("10260103", "有大海商在求购沙龙之角*1,沙龙之鳞*1,沙鸣袋*2.对方开出的报酬是银两10000.", 150, "确认", "取消");
                 }
                 break;
             case "白鲸贸易所挂牌出售":
-                int g2 = UnityEngine.Random.Range(0, 4);
-                if (g2 == 0)
+                int chuShou = Random.Range(0, 4);
+                if (chuShou == 0)
                 {
                     if (gr15_main.XianZa < 1)
                     {
@@ -721,15 +719,15 @@ public partial class gr15_event_option2 : MonoBehaviour
                         tips_("你明明看到有人挂单了仙楂,可一眨眼的功夫,就撤单了..");
                     }
                 }
-                else if (g2 == 1)
+                else if (chuShou == 1)
                 {
                     _main_.dialogBox_("10260202", "有隐藏身份的神秘人正在出售来自未知小世界的功法,精神病护体术(每级体魄+3),开价银两9万\n\n..你暗暗咋舌,卖得好便宜啊!最重要的是没有其它学习条件呢!", 200, "确认", "取消");
                 }
-                else if (g2 == 2)
+                else if (chuShou == 2)
                 {
                     _main_.dialogBox_("10260203", "有隐藏身份的神秘人正在出售来自未知小世界的功法,未成年金身功(每级胆识+3),开价银两9万\n\n..这么便宜!这人是多缺钱啊!最重要的是没有其它学习条件呢!", 200, "确认", "取消");
                 }
-                else if (g2 == 3)
+                else if (chuShou == 3)
                 {
                     _main_.dialogBox_("10260204", "有隐藏身份的神秘人正在出售来自未知小世界的功法,老杂毛碰瓷大法(每级灵巧+3),开价银两9万\n\n..真特么便宜!最重要的是没有其它学习条件呢!", 200, "确认", "取消");
                 }
@@ -787,7 +785,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                 _main_.dialogBox_("1029010", "这可是从东方商会好不容易弄到的质地极好的姜,白鲸镇常年潮湿,劳累了一天,来一杯姜汁啤酒可以让你更好的去应对不久后来自媳妇或情人的折腾!\n体力+20,饮水+25,饮食+5.你需要支付200银两.", 200, "确认", "取消");
                 break;
             case "和酒馆经理依索对话":
-                if (UnityEngine.Random.Range(0, 9) > 4)
+                if (Random.Range(0, 9) > 4)
                 {
                     if (gr15_main.RuMengLin < 1)
                     {
@@ -868,12 +866,12 @@ public partial class gr15_event_option2 : MonoBehaviour
                 break;
             //圣贝尔德港.渔场
             case "白鲸渔场购买新鲜水产":
-                int gt = UnityEngine.Random.Range(0, 3);
-                if (gt == 0)
+                int shuiChan = Random.Range(0, 3);
+                if (shuiChan == 0)
                 {
                     _main_.dialogBox_("10350101", "附近海域污染问题日趋严重,我们白鲸渔场也没有余粮啊...打折是万万不能的.\n尊敬的东方人,我们这里还有优质健康活蹦乱跳的大胖活鱼,每份70银!您要吗?", 150, "确认", "取消");
                 }
-                else if (gt == 1)
+                else if (shuiChan == 1)
                 {
                     _main_.dialogBox_("10350102", "附近海域污染问题日趋严重,我们白鲸渔场也没有余粮啊...打折是万万不能的.\n尊敬的东方人,我们这里还有优质健康横行霸道的大肉蟹,每份70银!您要吗?", 150, "确认", "取消");
                 }
@@ -912,7 +910,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 36;
                     di_FY = 24;
                     di_MJ = 48;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10380101", "<color=red><size=22>皮皮鲨</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -927,7 +925,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 55;
                     di_FY = 44;
                     di_MJ = 38;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10380102", "<color=red><size=22>海鲨</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -942,7 +940,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 18;
                     di_FY = 7;
                     di_MJ = 5;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10380103", "<color=red><size=22>播种蟹</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -957,7 +955,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 8;
                     di_FY = 7;
                     di_MJ = 25;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10380104", "<color=red><size=22>翻斗鱼</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
@@ -975,11 +973,11 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_MJ = 86 - gr15_main.JiaoWangHaoJiao_Wei * 43;
                     if (gr15_main.JiaoWangHaoJiao_Wei == 0)
                     {
-                        di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                        di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     }
                     else
                     {
-                        di_HP = ((di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10)) / 2;
+                        di_HP = ((di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10)) / 2;
                     }
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10390101", "<color=red><size=22>海鲛\n<color=black>一种酷似海龙的凶猛海兽..据说炼金术士爱德华有克制之法?</color>\n</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
@@ -995,7 +993,7 @@ public partial class gr15_event_option2 : MonoBehaviour
                     di_GJ = 12;
                     di_FY = 12;
                     di_MJ = 5;
-                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + UnityEngine.Random.Range(0, 10);
+                    di_HP = (di_GJ + di_FY + di_MJ) * (di_GJ + di_FY + di_MJ) + Random.Range(0, 10);
                     me_HP = (gr15_main.my_tili) * (gr15_main.my_Lv + 1);
                     _main_.dialogBox_("10390102", "<color=red><size=22>托仔虾</size>\n攻击 " + di_GJ + " 防御 " + di_FY + " 敏捷 " + di_MJ + "\n生命 " + di_HP + "\n\n<size=22>你</size>\n攻击 " + gr15_main.my_gonJi + " 防御 " + gr15_main.my_fangYu + " 敏捷 " + gr15_main.my_minJie + "\n生命 " + me_HP + "</color>", 260, "攻击", "逃跑");
                 }
