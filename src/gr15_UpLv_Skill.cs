@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-using DG.Tweening;
 using UnityEngine;
 using UnityEngine.UI;
 public class gr15_UpLv_Skill : MonoBehaviour
@@ -10,8 +7,6 @@ public class gr15_UpLv_Skill : MonoBehaviour
 
     private gr15_main _main_;
     private int GF_Lv, GFUP_Exp;
-
-    static Dictionary<string, int> ci;
 
     ///帮助文档
     private string SkillHelp_ = "<size=20>功法/技能升级使用说明</size>" +
@@ -1324,7 +1319,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
 
                         for (int ii = 1; ii <= gr15_main.my_Lv; ii++)
                         {
-                            switch (UnityEngine.Random.Range(0,6))
+                            switch (Random.Range(0,6))
                             {
                                 case 0: 
                                     {

@@ -1,5 +1,4 @@
 using System.Collections;
-using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Advertisements;
@@ -164,13 +163,7 @@ public class gr15_main : MonoBehaviour {
     private string
     Upbak01 = string.Empty, Upbak02 = string.Empty, Upbak03 = string.Empty, Upbak04 = string.Empty, Upbak05 = string.Empty,
     Upbak06 = string.Empty, Upbak07 = string.Empty, Upbak08 = string.Empty, Upbak09 = string.Empty, Upbak10 = string.Empty;
-    
-    private static Dictionary<string, int> ch;
 
-
-    public gr15_main()
-    {
-    }
 
     //------------------------------------【结束游戏/挂起游戏时的处理】------------------------------------
 
