@@ -117,7 +117,7 @@ public class gr15_main : MonoBehaviour {
     wuXin_temp_cd,//悟性临时buff持续时长（持续20秒）
     HL_HIGH,//对话框高度
     HL_SIZE,//对话框文字大小
-    gg,//
+    XiDi_Exp,//席地而悟每次所得经验
     GetDay_php,//当天日期
     GameingTime,//游戏进行时长,用于离线计时
     //PHP数据临时储存区
@@ -469,26 +469,26 @@ public class gr15_main : MonoBehaviour {
                     //分岔点,若有坐忘经,则经验沉浸/远游收益可能有差别
                     if (Skill_ZuoWangJin > 0)//坐忘经-3-沉浸
                     {
-                        gg = (my_Lv + 1) * Skill_ZuoWangJin;
+                        XiDi_Exp = (my_Lv + 1) * Skill_ZuoWangJin;
                         if (my_ZiGong == 1)//蛋之地穿越者额外加成50%
                         {
-                            gr15_event_option.bl_XiDiErWu = (gg / 2) + gg;
+                            gr15_event_option.bl_XiDiErWu = (XiDi_Exp / 2) + XiDi_Exp;
                         }//席地而悟-1-沉浸
                         else
                         {
-                            gr15_event_option.bl_XiDiErWu = gg;
+                            gr15_event_option.bl_XiDiErWu = XiDi_Exp;
                         }
                     }
                     else
                     {
-                        gg = my_Lv + 1;
+                        XiDi_Exp = my_Lv + 1;
                         if (my_ZiGong == 1)//蛋之地穿越者额外加成50%
                         {
-                            gr15_event_option.bl_XiDiErWu = (gg / 2) + gg;
+                            gr15_event_option.bl_XiDiErWu = (XiDi_Exp / 2) + XiDi_Exp;
                         }//席地而悟-1-沉浸
                         else
                         {
-                            gr15_event_option.bl_XiDiErWu = gg;
+                            gr15_event_option.bl_XiDiErWu = XiDi_Exp;
                         }
                     }
                     my_Exp += gr15_event_option.bl_XiDiErWu / bl_XiDiErWu_SenYou;
@@ -588,14 +588,12 @@ public class gr15_main : MonoBehaviour {
         {
             //幸运重置
             if (Item_ZhuanYunMiaoLinDang>0){//拥有转运喵喵铃
-                int xydj_30 = Random.Range(30, 85);
-                my_xinYun = xydj_30;//实时刷新
+                my_xinYun = Random.Range(30, 85);//实时刷新
                 tips_("喵喵铃摇摇,恶运滚远远,喵喵铃一响,山宗守护你的幸运喵!",0.2f);
             }
             else
             {
-                int xydj_60 = Random.Range(10, 71);
-                my_xinYun = xydj_60;//实时刷新
+                my_xinYun = Random.Range(10, 71);//实时刷新
                 tips_("你一个哆嗦,顿知幸运已被重置...幸运可于顶部的属性详情查看",0.4f);
             }
             //属性详情打开时刷新
@@ -621,33 +619,33 @@ public class gr15_main : MonoBehaviour {
     void TopShowValue_F()
     {
         Value_update();
-        string tartar,foqier,godieer;
+        string tili_Show,food_Show,water_Show;
         if (my_tili < 6)
         {
-            tartar = "<color=red>  体力." + my_tili+"</color>";
+            tili_Show = "<color=red>  体力." + my_tili+"</color>";
         }
         else
         {
-            tartar = "  体力." + my_tili;
+            tili_Show = "  体力." + my_tili;
         }
         if (my_food < 6)
         {
-            foqier = "<color=red>  饮食." + my_food + "</color>";
+            food_Show = "<color=red>  饮食." + my_food + "</color>";
         }
         else
         {
-            foqier = "  饮食." + my_food;
+            food_Show = "  饮食." + my_food;
         }
         if (my_water < 6)
         {
-            godieer = "<color=red>  饮水." + my_water + "</color>";
+            water_Show = "<color=red>  饮水." + my_water + "</color>";
         }
         else
         {
-            godieer = "  饮水." + my_water;
+            water_Show = "  饮水." + my_water;
         }
 
-        Text_TopValueShow.text = "等级." + my_Lv + tartar + foqier + godieer + "  银两." + my_silver + string.Empty;
+        Text_TopValueShow.text = "等级." + my_Lv + tili_Show + food_Show + water_Show + "  银两." + my_silver + string.Empty;
     }
 
     void AllvalueShow_F()
@@ -1698,8 +1696,7 @@ public class gr15_main : MonoBehaviour {
             if (my_Exp >= my_NextEXP)
             {
                 string ss = string.Empty;
-                int tempInt = Random.Range(0, 6);//六种属性随机加一点
-                switch (tempInt)
+                switch (Random.Range(0, 6))//六种属性随机加一点
                 {
                     case 0://气
                         my_Qi_LvUp += 1;
@@ -1969,36 +1966,36 @@ public class gr15_main : MonoBehaviour {
                     if (Skill_ZuoWangJin > 0)
                     {
                         //尝试进入修炼状态,不是直接神游
-                        int ttt = my_tili_max / 10 * 4;//体力40%
-                        int foo = my_food_max / 10 * 4;//饮食40%
-                        int www = my_water_max / 10 * 4;//饮水40%
+                        int tl = my_tili_max / 10 * 4;//体力40%
+                        int food = my_food_max / 10 * 4;//饮食40%
+                        int water = my_water_max / 10 * 4;//饮水40%
 
-                        if (my_tili >= ttt && my_food >= foo && my_water >= www)
+                        if (my_tili >= tl && my_food >= food && my_water >= water)
                         {
                             tips_("坐忘,无我...", 0f);
-                            int gg=0;
+                            int XiDi_Exp=0;
                             if (Skill_ZuoWangJin > 0)
                             {
-                                gg = (my_Lv + 1) * Skill_ZuoWangJin;
+                                XiDi_Exp = (my_Lv + 1) * Skill_ZuoWangJin;
                                 if (my_ZiGong == 1)//蛋之地穿越者
                                 {
-                                    gr15_event_option.bl_XiDiErWu = (gg / 2) + gg;
+                                    gr15_event_option.bl_XiDiErWu = (XiDi_Exp / 2) + XiDi_Exp;
                                 }
                                 else
                                 {
-                                    gr15_event_option.bl_XiDiErWu = gg;
+                                    gr15_event_option.bl_XiDiErWu = XiDi_Exp;
                                 }
                             }
                             else
                             {
-                                gg = my_Lv + 1;
+                                XiDi_Exp = my_Lv + 1;
                                 if (my_ZiGong == 1)
                                 {
-                                    gr15_event_option.bl_XiDiErWu = (gg / 2) + gg;
+                                    gr15_event_option.bl_XiDiErWu = (XiDi_Exp / 2) + XiDi_Exp;
                                 }
                                 else
                                 {
-                                    gr15_event_option.bl_XiDiErWu = gg;
+                                    gr15_event_option.bl_XiDiErWu = XiDi_Exp;
                                 }
                             }
                             //沉浸状态
@@ -2128,14 +2125,14 @@ public class gr15_main : MonoBehaviour {
             if (GetDay != (GetDay_php + 29000) / 86400)//每日签到
             {
                 //签到奖励随状态上涨
-                int aar = (my_Qi + my_MinZon + my_LinQiao + my_DanSi + my_TiPo + my_WuXin) * 2 + 1500;
-                my_silver += aar;
+                int qianDao_Silver = (my_Qi + my_MinZon + my_LinQiao + my_DanSi + my_TiPo + my_WuXin) * 2 + 1500;
+                my_silver += qianDao_Silver;
                 my_tili = my_tili_max;
                 my_food = my_food_max;
                 my_water = my_water_max;
                 Ads_dayNum = 0;//清空今日观看广告次数
                 Panel_dialogBox.SetActive(false);
-                dialogBox_("6", "<color=blue>今日签到成功！</color>\n\n<color=red>获得银两 " + aar + "\n\n体力恢复至最大！\n饮食恢复至最大！\n饮水恢复至最大！</color>", 240,"关闭","取消");
+                dialogBox_("6", "<color=blue>今日签到成功！</color>\n\n<color=red>获得银两 " + qianDao_Silver + "\n\n体力恢复至最大！\n饮食恢复至最大！\n饮水恢复至最大！</color>", 240,"关闭","取消");
                 GetDay = (GetDay_php + 29000) / 86400;//签到过了,记录日期(当天还有时间戳的日期)
             }
             //----------------------每日签到结束----------------
@@ -2146,10 +2143,10 @@ public class gr15_main : MonoBehaviour {
             }
             else
             {
-                int oooa = GetDay_php - FZ_Time;
-                if (dogshit + oooa <= dogshit_max)//将无法添加的部分忽略掉
+                int liXian_Time = GetDay_php - FZ_Time;
+                if (dogshit + liXian_Time <= dogshit_max)//将无法添加的部分忽略掉
                 {
-                    dogshit += oooa;
+                    dogshit += liXian_Time;
                 }
                 else
                 {
