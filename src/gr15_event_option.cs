@@ -71,29 +71,29 @@ public partial class gr15_event_option : MonoBehaviour
                     me_GJ = gr15_main.my_gonJi;
                     me_FY = gr15_main.my_fangYu;
                     me_MJ = gr15_main.my_minJie;
-                    int wq = Random.Range(0, 5);
+                    int ra = Random.Range(0, 5);
                     gr15_main.my_tili -= 1;
 
-                    string hs1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                    string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                    string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs3 = "攻击";
+                    string btnYes = "攻击";
 
-                    string hs4 = "野狼";
+                    string Mname = "野狼";
 
                     if (di_HP > 0 && me_HP > 0)
                     {
-                        Battle_f(gr15_main.dialogBox_id, wq, hs1, hs2, hs3, hs4);
+                        Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                     }
                     else
                     {
                         if (di_HP < 1)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp = gr15_main.my_Exp + (di_GJ + di_FY + di_MJ + wq);
+                            gr15_main.my_Exp = gr15_main.my_Exp + (di_GJ + di_FY + di_MJ + ra);
 
-                            tips_("...战斗胜利! 获得经验 " + (di_GJ + di_FY + di_MJ + wq), 0);
+                            tips_("...战斗胜利! 获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0);
 
                             gr15_main.Kill_Lang += 1;
 
@@ -105,7 +105,7 @@ public partial class gr15_event_option : MonoBehaviour
                             if (gr15_main.Skill_LangZuaGong < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_LangZuaGong = 1;
-                                _main_.dialogBox_("9", "在与" + hs4 + "的战斗中,\n你领悟出了狼爪功(每级体魄+1命中+1)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了狼爪功(每级体魄+1命中+1)", 150, "确认", "取消", 18);
                             }
                         }
                         else
@@ -2703,31 +2703,31 @@ public partial class gr15_event_option : MonoBehaviour
                     me_GJ = gr15_main.my_gonJi;
                     me_FY = gr15_main.my_fangYu;
                     me_MJ = gr15_main.my_minJie;
-                    int dj = Random.Range(2, 7);
+                    int ra = Random.Range(2, 7);
                     gr15_main.my_tili -= 1;
 
-                    string hs1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                    string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                    string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs3 = "攻击";
+                    string btnYes = "攻击";
 
-                    string hs4 = "穷大胆渔夫\n<color=black>嗯?这渔夫手里拿的竟是鬼画符?!</color>\n";
+                    string Mname = "穷大胆渔夫\n<color=black>嗯?这渔夫手里拿的竟是鬼画符?!</color>\n";
 
                     if (di_HP > 0 && me_HP > 0)
                     {
-                        Battle_f(gr15_main.dialogBox_id, dj, hs1, hs2, hs3, hs4);
+                        Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                     }
                     else
                     {
                         if (di_HP < 1)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + dj) * 2);
+                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + ra) * 2);
 
                             gr15_main.my_xiaYi -= 50;
 
-                            tips_("嗯,你赢了.侠义-50,获得经验" + ((di_GJ + di_FY + di_MJ + dj) * 2), 0);
+                            tips_("嗯,你赢了.侠义-50,获得经验" + ((di_GJ + di_FY + di_MJ + ra) * 2), 0);
 
                             if (gr15_main.GuiHuaFu < Cells_Num_Max && Random.Range(0, 9) > 1)
                             {
@@ -2766,29 +2766,29 @@ public partial class gr15_event_option : MonoBehaviour
                     me_GJ = gr15_main.my_gonJi;
                     me_FY = gr15_main.my_fangYu;
                     me_MJ = gr15_main.my_minJie;
-                    int dj = Random.Range(2, 7);
+                    int ra = Random.Range(2, 7);
                     gr15_main.my_tili -= 1;
 
-                    string hs1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                    string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                    string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs3 = "攻击";
+                    string btnYes = "攻击";
 
-                    string hs4 = "砚潭尊者\n<color=black>肋生肉翅,七寸处贴着金色符箓的黑鳞巨蛇.</color>\n";
+                    string Mname = "砚潭尊者\n<color=black>肋生肉翅,七寸处贴着金色符箓的黑鳞巨蛇.</color>\n";
 
                     if (di_HP > 0 && me_HP > 0)
                     {
-                        Battle_f(gr15_main.dialogBox_id, dj, hs1, hs2, hs3, hs4);
+                        Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                     }
                     else
                     {
                         if (di_HP < 1)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + dj) * 3);
+                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + ra) * 3);
 
-                            tips_("战斗胜利,获得经验" + ((di_GJ + di_FY + di_MJ + dj) * 3), 0);
+                            tips_("战斗胜利,获得经验" + ((di_GJ + di_FY + di_MJ + ra) * 3), 0);
 
                             if (gr15_main.ZuSenRiJi_SuiPian < 10 && Random.Range(0, 9) > 3)
                             {
@@ -2821,29 +2821,29 @@ public partial class gr15_event_option : MonoBehaviour
                     me_GJ = gr15_main.my_gonJi;
                     me_FY = gr15_main.my_fangYu;
                     me_MJ = gr15_main.my_minJie;
-                    int dj = Random.Range(2, 7);
+                    int ra = Random.Range(2, 7);
                     gr15_main.my_tili -= 1;
 
-                    string hs1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                    string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                    string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs3 = "攻击";
+                    string btnYes = "攻击";
 
-                    string hs4 = "金银老祖\n<color=black>额生黑角,七寸处贴着金色符箓的大蛇.</color>\n";
+                    string Mname = "金银老祖\n<color=black>额生黑角,七寸处贴着金色符箓的大蛇.</color>\n";
 
                     if (di_HP > 0 && me_HP > 0)
                     {
-                        Battle_f(gr15_main.dialogBox_id, dj, hs1, hs2, hs3, hs4);
+                        Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                     }
                     else
                     {
                         if (di_HP < 1)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + dj) * 3);
+                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + ra) * 3);
 
-                            tips_("战斗胜利,获得经验" + ((di_GJ + di_FY + di_MJ + dj) * 3), 0);
+                            tips_("战斗胜利,获得经验" + ((di_GJ + di_FY + di_MJ + ra) * 3), 0);
 
                             if (gr15_main.ZuSenRiJi_SuiPian < 5 && Random.Range(0, 9) > 3)
                             {
@@ -2878,29 +2878,29 @@ public partial class gr15_event_option : MonoBehaviour
                     me_GJ = gr15_main.my_gonJi;
                     me_FY = gr15_main.my_fangYu;
                     me_MJ = gr15_main.my_minJie;
-                    int dj = Random.Range(2, 7);
+                    int ra = Random.Range(2, 7);
                     gr15_main.my_tili -= 1;
 
-                    string hs1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                    string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                    string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs3 = "攻击";
+                    string btnYes = "攻击";
 
-                    string hs4 = "湖仙人\n<color=black>龟头长着茂密绿毛的大水龟,防御强悍.</color>\n";
+                    string Mname = "湖仙人\n<color=black>龟头长着茂密绿毛的大水龟,防御强悍.</color>\n";
 
                     if (di_HP > 0 && me_HP > 0)
                     {
-                        Battle_f(gr15_main.dialogBox_id, dj, hs1, hs2, hs3, hs4);
+                        Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                     }
                     else
                     {
                         if (di_HP < 1)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + dj) * 2);
+                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + ra) * 2);
 
-                            tips_("战斗胜利,获得经验" + ((di_GJ + di_FY + di_MJ + dj) * 2), 0);
+                            tips_("战斗胜利,获得经验" + ((di_GJ + di_FY + di_MJ + ra) * 2), 0);
 
                             if (gr15_main.GuiMao < Cells_Num_Max && Random.Range(0, 9) > 2)
                             {
@@ -2934,31 +2934,31 @@ public partial class gr15_event_option : MonoBehaviour
                     me_GJ = gr15_main.my_gonJi;
                     me_FY = gr15_main.my_fangYu;
                     me_MJ = gr15_main.my_minJie;
-                    int dj = Random.Range(0, 5);
+                    int ra = Random.Range(0, 5);
                     gr15_main.my_tili -= 1;
 
-                    string hs1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                    string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                    string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs3 = "攻击";
+                    string btnYes = "攻击";
 
-                    string hs4 = "海捕大盗";
+                    string Mname = "海捕大盗";
 
                     if (di_HP > 0 && me_HP > 0)
                     {
-                        Battle_f(gr15_main.dialogBox_id, dj, hs1, hs2, hs3, hs4);
+                        Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                     }
                     else
                     {
                         if (di_HP < 1)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + dj) * 3);
-                            gr15_main.my_silver += (dj * 200 + dj);
+                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + ra) * 3);
+                            gr15_main.my_silver += (ra * 200 + ra);
                             gr15_main.Kill_NanRen += 1;
 
-                            tips_("...战斗胜利!获得经验 " + ((di_GJ + di_FY + di_MJ + dj) * 3)+",获得银两"+ (dj * 200 + dj), 0);
+                            tips_("...战斗胜利!获得经验 " + ((di_GJ + di_FY + di_MJ + ra) * 3)+",获得银两"+ (ra * 200 + ra), 0);
 
                             if (gr15_main.YinZeiZuoAnGonJu < Cells_Num_Max && Random.Range(0, 10) > 4)
                             {
@@ -3046,31 +3046,31 @@ public partial class gr15_event_option : MonoBehaviour
                     me_GJ = gr15_main.my_gonJi;
                     me_FY = gr15_main.my_fangYu;
                     me_MJ = gr15_main.my_minJie;
-                    int dj = Random.Range(2, 7);
+                    int ra = Random.Range(2, 7);
                     gr15_main.my_tili -= 1;
 
-                    string hs1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                    string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                    string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs3 = "攻击";
+                    string btnYes = "攻击";
 
-                    string hs4 = "沧支商旅\n<color=black>带有不少银两财货,劫掠会掉侠义哦..</color>\n";
+                    string Mname = "沧支商旅\n<color=black>带有不少银两财货,劫掠会掉侠义哦..</color>\n";
 
                     if (di_HP > 0 && me_HP > 0)
                     {
-                        Battle_f(gr15_main.dialogBox_id, dj, hs1, hs2, hs3, hs4);
+                        Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                     }
                     else
                     {
                         if (di_HP < 1)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + dj));
-                            gr15_main.my_silver += (dj * 100 + dj);
+                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + ra));
+                            gr15_main.my_silver += (ra * 100 + ra);
                             gr15_main.my_xiaYi -= 20;
                             gr15_main.Kill_NanRen += 1;
-                            tips_("虽然赢了,但没什么可开心的.侠义-20,获得经验" + ((di_GJ + di_FY + di_MJ + dj)) + ",获得银两" + (dj * 100 + dj), 0);
+                            tips_("虽然赢了,但没什么可开心的.侠义-20,获得经验" + ((di_GJ + di_FY + di_MJ + ra)) + ",获得银两" + (ra * 100 + ra), 0);
 
                             if (gr15_main.YinZeiZuoAnGonJu < Cells_Num_Max && Random.Range(0, 9) == 2)
                             {
@@ -3103,31 +3103,31 @@ public partial class gr15_event_option : MonoBehaviour
                     me_GJ = gr15_main.my_gonJi;
                     me_FY = gr15_main.my_fangYu;
                     me_MJ = gr15_main.my_minJie;
-                    int dj = Random.Range(0, 5);
+                    int ra = Random.Range(0, 5);
                     gr15_main.my_tili -= 1;
 
-                    string hs1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                    string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                    string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
 
-                    string hs3 = "攻击";
+                    string btnYes = "攻击";
 
-                    string hs4 = "沧支水贼";
+                    string Mname = "沧支水贼";
 
 
                     if (di_HP > 0 && me_HP > 0)
                     {
-                        Battle_f(gr15_main.dialogBox_id, dj, hs1, hs2, hs3, hs4);
+                        Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                     }
                     else
                     {
                         if (di_HP < 1)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + dj));
+                            gr15_main.my_Exp = gr15_main.my_Exp + ((di_GJ + di_FY + di_MJ + ra));
                             gr15_main.Kill_NanRen += 1;
 
-                            tips_("...战斗胜利!获得经验 " + ((di_GJ + di_FY + di_MJ + dj)), 0);
+                            tips_("...战斗胜利!获得经验 " + ((di_GJ + di_FY + di_MJ + ra)), 0);
 
                             if (gr15_main.YinZeiZuoAnGonJu < Cells_Num_Max && Random.Range(0, 10) > 4)
                             {

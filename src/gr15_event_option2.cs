@@ -282,21 +282,21 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "托仔虾";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "托仔虾";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += di_GJ + di_FY + di_MJ + num;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num), 0f);
+                            gr15_main.my_Exp += di_GJ + di_FY + di_MJ + ra;
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
 
                             int num3 = gr15_main.DaRouXia;
                             if(num3 < gr15_main.Bag_Cells_Num_Max)
@@ -331,22 +331,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "海鲛\n<color=black>一种酷似海龙的凶猛海兽..据说炼金术士爱德华有克制之法?</color>\n";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "海鲛\n<color=black>一种酷似海龙的凶猛海兽..据说炼金术士爱德华有克制之法?</color>\n";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 3;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 3;
                             gr15_main.Kill_Long += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 3, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 3, 0f);
                             int num3 = gr15_main.HaiJiaoZiGu;
                             if (num3 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -380,22 +380,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "翻斗鱼";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "翻斗鱼";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num);
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             gr15_main.Kill_Yu += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num), 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
 
                             int num3 = gr15_main.DaPangHuoYu;
                             if (num3 < gr15_main.Bag_Cells_Num_Max)
@@ -430,21 +430,21 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "播种蟹";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "播种蟹";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num);
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num), 0f);
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
                             int num3 = gr15_main.DaRouXie;
                             if (num3 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -478,22 +478,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "海鲨";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "海鲨";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 3;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 3;
                             gr15_main.Kill_Yu += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 3, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 3, 0f);
                             int num3 = gr15_main.HaiSaZiPi;
                             if (num3 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -527,22 +527,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "皮皮鲨";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "皮皮鲨";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 2;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Yu += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 3, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 3, 0f);
                             int num3 = gr15_main.HaiSaZiPi;
                             if (num3 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -1419,22 +1419,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "侏儒鱼人";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "侏儒鱼人";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 2;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Yu += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 2, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
                             int num3 = gr15_main.ELuanSi;
                             if (num3 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -1468,28 +1468,28 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "红眼喵妖";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "红眼喵妖";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 2;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Mao += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 2, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
                             
                             int num3 = Random.Range(0, 10);
                             if(gr15_main.Skill_MiaoMiaoSuoGuGong == 0 && num3 > 5)
                             {
                                 gr15_main.Skill_MiaoMiaoSuoGuGong = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟了喵喵缩骨功(灵巧3)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟了喵喵缩骨功(灵巧3)", 150, "确认", "取消", 18);
                             }
 
                             num3 = gr15_main.MaoBoHe;
@@ -1525,22 +1525,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "肋腮巨犬";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "肋腮巨犬";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 2;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Gou += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 2, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
                             int num3 = gr15_main.GouYan;
                             if(num3 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -1655,23 +1655,23 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "灰沼鳄";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "灰沼鳄";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 3;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 3;
                             gr15_main.Kill_Cong += 1;
                             gr15_main.Kill_Yu += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 3, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 3, 0f);
                             int num3 = gr15_main.EYuPi;
                             if(num3 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -1706,27 +1706,27 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "偷鱼怪喵";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "偷鱼怪喵";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 3;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 3;
                             gr15_main.Kill_Mao += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 3, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 3, 0f);
                             int num4 = Random.Range(0, 10);
                             if (gr15_main.Skill_XiaoRouQiuQuanFa == 0 && num4 > 5)
                             {
                                 gr15_main.Skill_XiaoRouQiuQuanFa = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟了小肉球拳法(灵巧3)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟了小肉球拳法(灵巧3)", 150, "确认", "取消", 18);
                             }
 
                             int num3 = gr15_main.MaoBoHe;
@@ -1838,23 +1838,23 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "鳄鱼";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "鳄鱼";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 2;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Cong += 1;
                             gr15_main.Kill_Yu += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 2, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
                             int num3 = gr15_main.EYuPi;
                             if (num3 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -2078,23 +2078,23 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(1, 5);
+                        int ra = Random.Range(1, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "沙匪";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "沙匪";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 2;
-                            gr15_main.my_silver += num * 10 + num;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
+                            gr15_main.my_silver += ra * 10 + ra;
                             gr15_main.Kill_NanRen += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 2 + ",获得银两 " + (num * 10 + num), 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2 + ",获得银两 " + (ra * 10 + ra), 0f);
                             if(gr15_main.YinZeiZuoAnGonJu < bagMax)
                             {
                                 if(Random.Range(0, 10) > 4)
@@ -2108,7 +2108,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if(gr15_main.Skill_LiuSaDaoFa < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_LiuSaDaoFa = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了流沙刀法(每级灵巧+2体魄+1)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了流沙刀法(每级灵巧+2体魄+1)", 150, "确认", "取消", 18);
                             }
                         }
                         else if (me_HP <= 0)
@@ -2133,22 +2133,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "沙脊龙\n<color=black>地行龙,亚龙种..可那也是龙啊..会掉龙..蛋?</color>\n";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "沙脊龙\n<color=black>地行龙,亚龙种..可那也是龙啊..会掉龙..蛋?</color>\n";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 3;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 3;
                             gr15_main.Kill_Long += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 3, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 3, 0f);
                             int num2 = Random.Range(0, 9);
                             if(num2 > 5)
                             {
@@ -2201,22 +2201,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "巨大沙虫\n<color=black>菊花是菊花,嘴巴也是菊花的可怕生物..</color>\n";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "巨大沙虫\n<color=black>菊花是菊花,嘴巴也是菊花的可怕生物..</color>\n";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 2;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Cong += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 2, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
                             int num2 = gr15_main.SaMinDai;
                             if (num2 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -2413,23 +2413,23 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(1, 5);
+                        int ra = Random.Range(1, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "宝藏猎人";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "宝藏猎人";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 2;
-                            gr15_main.my_silver += num * 10 + num;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
+                            gr15_main.my_silver += ra * 10 + ra;
                             gr15_main.Kill_NanRen += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 2 + ",获得银两 " + (num * 10 + num), 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2 + ",获得银两 " + (ra * 10 + ra), 0f);
                             if (gr15_main.YinZeiZuoAnGonJu < bagMax)
                             {
                                 if (Random.Range(0, 10) > 4)
@@ -2443,7 +2443,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if (gr15_main.Skill_SanHeWangQiSu < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_SanHeWangQiSu = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了山河望气术(每级悟性+3)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了山河望气术(每级悟性+3)", 150, "确认", "取消", 18);
                             }
                         }
                         else if (me_HP <= 0)
@@ -2468,22 +2468,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "灰毛锯齿狼";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "灰毛锯齿狼";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 2;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Lang += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 2, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
                             int num2 = gr15_main.LangPi;
                             if (num2 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -2493,7 +2493,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if (gr15_main.Skill_LangYaPaoXiaoSa < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_LangYaPaoXiaoSa = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了狼牙咆哮杀(每级气+2胆识+2体魄+1)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了狼牙咆哮杀(每级气+2胆识+2体魄+1)", 150, "确认", "取消", 18);
                             }
                         }
                         else if (me_HP <= 0)
@@ -2518,22 +2518,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "恐爪狼";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "恐爪狼";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num);
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             gr15_main.Kill_Lang += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num), 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
                             int num2 = gr15_main.LangPi;
                             if (num2 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -2543,7 +2543,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if (gr15_main.Skill_LangZuaGong < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_LangZuaGong = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了狼爪功(每级体魄+1命中+1)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了狼爪功(每级体魄+1命中+1)", 150, "确认", "取消", 18);
                             }
                         }
                         else if (me_HP <= 0)
@@ -2568,22 +2568,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "荒野狼";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "荒野狼";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num);
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             gr15_main.Kill_Lang += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num), 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
                             int num2 = gr15_main.LangPi;
                             if (num2 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -2593,7 +2593,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if (gr15_main.Skill_LangZuaGong < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_LangZuaGong = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了狼爪功(每级体魄+1命中+1)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了狼爪功(每级体魄+1命中+1)", 150, "确认", "取消", 18);
                             }
                         }
                         else if (me_HP <= 0)
@@ -2888,23 +2888,23 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(1, 5);
+                        int ra = Random.Range(1, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "游牧猎手";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "游牧猎手";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 2;
-                            gr15_main.my_silver += num * 10 + num;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
+                            gr15_main.my_silver += ra * 10 + ra;
                             gr15_main.Kill_NanRen += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 2 + ",获得银两 " + (num * 10 + num), 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2 + ",获得银两 " + (ra * 10 + ra), 0f);
                             if (gr15_main.YinZeiZuoAnGonJu < bagMax)
                             {
                                 if (Random.Range(0, 10) > 4)
@@ -2917,7 +2917,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if (gr15_main.Skill_JiCuJianSu < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_JiCuJianSu = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了基础箭术(每级命中+2)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了基础箭术(每级命中+2)", 150, "确认", "取消", 18);
                             }
                         }
                         else if (me_HP <= 0)
@@ -2942,22 +2942,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "绿毛巨吻狼";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "绿毛巨吻狼";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num) * 2;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Lang += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) * 2, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
                             int num2 = gr15_main.LangPi;
                             if (num2 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -2967,7 +2967,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if (gr15_main.Skill_LangYaFenQuan < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_LangYaFenQuan = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了狼牙风拳(每级气+2灵巧+1)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了狼牙风拳(每级气+2灵巧+1)", 150, "确认", "取消", 18);
                             }
                         }
                         else if (me_HP <= 0)
@@ -2992,22 +2992,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "锐爪狼";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "锐爪狼";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num);
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             gr15_main.Kill_Lang += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num), 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
                             int num2 = gr15_main.LangPi;
                             if (num2 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -3017,7 +3017,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if (gr15_main.Skill_LangZuaGong < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_LangZuaGong = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了狼爪功(每级体魄+1命中+1)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了狼爪功(每级体魄+1命中+1)", 150, "确认", "取消", 18);
                             }
                         }
                         else if (me_HP <= 0)
@@ -3042,22 +3042,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "原野狼";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "原野狼";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num);
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             gr15_main.Kill_Lang += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num), 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
                             int num2 = gr15_main.LangPi;
                             if (num2 < gr15_main.Bag_Cells_Num_Max)
                             {
@@ -3067,7 +3067,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if (gr15_main.Skill_LangZuaGong < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_LangZuaGong = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了狼爪功(每级体魄+1命中+1)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了狼爪功(每级体魄+1命中+1)", 150, "确认", "取消", 18);
                             }
                         }
                         else if (me_HP <= 0)
@@ -3092,26 +3092,26 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "裂风兔";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "裂风兔";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num);
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             gr15_main.Kill_TuZi += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num), 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
                             if (gr15_main.Skill_LieFenTui == 0 && Random.Range(0, 10) > 5)
                             {
                                 gr15_main.Skill_LieFenTui = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟了裂风腿(每级灵巧+2胆识+1)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟了裂风腿(每级灵巧+2胆识+1)", 150, "确认", "取消", 18);
                             }
                         }
                         else if (me_HP <= 0)
@@ -3136,29 +3136,29 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "疾风兔";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "疾风兔";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num);
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             gr15_main.Kill_TuZi += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num), 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
                             int num2 = gr15_main.JiFenTuTou;
                             if(num2 < gr15_main.Bag_Cells_Num_Max)
                             {
                                 if (Random.Range(0, 10) > 2)
                                 {
                                     gr15_main.JiFenTuTou += 1;
-                                    _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你收获疾风兔头!..这是..干嘛用的呢?", 150, "确认", "取消", 18);
+                                    _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你收获疾风兔头!..这是..干嘛用的呢?", 150, "确认", "取消", 18);
                                 }
                             }                            
                         }
@@ -3184,22 +3184,22 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "蹦蹦兔";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "蹦蹦兔";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num);
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             gr15_main.Kill_TuZi += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num), 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
                         }
                         else if (me_HP <= 0)
                         {
@@ -3551,30 +3551,30 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "黑水贼巡山旗";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "黑水贼巡山旗";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num * num);
-                            gr15_main.my_silver += ((num * num) + 2) * 2;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra * ra);
+                            gr15_main.my_silver += ((ra * ra) + 2) * 2;
                             gr15_main.Kill_NanRen += 1;                            
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num * num) + ",获得银两" + ((num * num) + 2) * 2, 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra * ra) + ",获得银两" + ((ra * ra) + 2) * 2, 0f);
                             if (gr15_main.HeiSuiZeBiJin < bagMax)
                             {
                                 int num2 = Random.Range(0, 10);
                                 if (num2 > 2)
                                 {
                                     gr15_main.HeiSuiZeBiJin += 1;
-                                    _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你意外发现一条黑水贼臂巾!", 150, "确认", "取消", 18);
+                                    _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你意外发现一条黑水贼臂巾!", 150, "确认", "取消", 18);
                                 }
                             }
                             else
@@ -3585,7 +3585,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                     {
                                         gr15_main.YinZeiZuoAnGonJu += 1;
                                         gr15_main.Kill_YinZe += 1;
-                                        _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你收割了对手的作案工具...至于他是不是淫贼..这重要吗?\n一个死人,我说是就是..只要雷泽剑派认货就行..\n雷泽剑派那个婊子堂主怕是跟全天下男人都有仇吧,这操作溜得很,嘿嘿..", 190, "确认", "取消", 18);
+                                        _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你收割了对手的作案工具...至于他是不是淫贼..这重要吗?\n一个死人,我说是就是..只要雷泽剑派认货就行..\n雷泽剑派那个婊子堂主怕是跟全天下男人都有仇吧,这操作溜得很,嘿嘿..", 190, "确认", "取消", 18);
                                     }
                                 }
                             }
@@ -3618,30 +3618,30 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "黑水贼杂兵";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "黑水贼杂兵";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num);
-                            gr15_main.my_silver += (num * num) + 2;
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
+                            gr15_main.my_silver += (ra * ra) + 2;
                             gr15_main.Kill_NanRen += 1;
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num) + ",获得银两" + ((num * num) + 2), 0f);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) + ",获得银两" + ((ra * ra) + 2), 0f);
                             if (gr15_main.HeiSuiZeBiJin < bagMax)
                             {
                                 int num2 = Random.Range(0, 10);
                                 if (num2 > 5)
                                 {
                                     gr15_main.HeiSuiZeBiJin += 1;
-                                    _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你意外发现一条黑水贼臂巾!", 150, "确认", "取消", 18);
+                                    _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你意外发现一条黑水贼臂巾!", 150, "确认", "取消", 18);
                                 }
                             }
                             else
@@ -3652,7 +3652,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                     {
                                         gr15_main.YinZeiZuoAnGonJu += 1;
                                         gr15_main.Kill_YinZe += 1;
-                                        _main_.dialogBox_("9", "在与" + text4 + "的战斗中,你收割了对手的作案工具...至于他是不是淫贼..这重要吗?\n一个死人,我说是就是..只要雷泽剑派认货就行..\n雷泽剑派那个婊子堂主怕是跟全天下男人都有仇吧,这操作溜得很,嘿嘿..", 190, "确认", "取消", 18);
+                                        _main_.dialogBox_("9", "在与" + Mname + "的战斗中,你收割了对手的作案工具...至于他是不是淫贼..这重要吗?\n一个死人,我说是就是..只要雷泽剑派认货就行..\n雷泽剑派那个婊子堂主怕是跟全天下男人都有仇吧,这操作溜得很,嘿嘿..", 190, "确认", "取消", 18);
                                     }
                                 }                                
                             }
@@ -3978,21 +3978,21 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num2 = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "吊睛白额虎";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "吊睛白额虎";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num2, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num2) * 2;
-                            tips_("...战斗胜利! " + "获得经验 " + (di_GJ + di_FY + di_MJ + num2) * 2, 0f);
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
+                            tips_("...战斗胜利! " + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
                             gr15_main.Kill_Mao += 1;
                             gr15_main.Kill_LaoHu += 1;
                             int num5 = Random.Range(0, 9);
@@ -4016,7 +4016,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if(gr15_main.Skill_MenHuLuoDiSi < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_MenHuLuoDiSi = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了猛虎落地势(悟性+3)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了猛虎落地势(悟性+3)", 150, "确认", "取消", 18);
                             }                            
                         }
                         else if (me_HP <= 0)
@@ -4044,21 +4044,21 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num2 = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "饥饿孤狼";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "饥饿孤狼";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num2, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num2);
-                            tips_("...战斗胜利! " + "获得经验 " + (di_GJ + di_FY + di_MJ + num2), 0f);
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
+                            tips_("...战斗胜利! " + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
                             gr15_main.Kill_Lang += 1;
                             if(gr15_main.LangPi < bagMax)
                             {
@@ -4068,7 +4068,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if(gr15_main.Skill_LangYaFenQuan < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_LangYaFenQuan = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了狼牙风拳(气+2灵巧+1)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了狼牙风拳(气+2灵巧+1)", 150, "确认", "取消", 18);
                             }
 
                         }
@@ -4145,21 +4145,21 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num2 = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "长牙野猪";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "长牙野猪";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num2, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num2);
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num2), 0f);
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
                             gr15_main.Kill_Zu += 1;
                             if(gr15_main.YeZuCangYa < bagMax)
                             {
@@ -4169,7 +4169,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if(gr15_main.Skill_ZuTuGong < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_ZuTuGong = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的较量中,你领悟出了猪突功(胆识+2)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的较量中,你领悟出了猪突功(胆识+2)", 150, "确认", "取消", 18);
                             }
                         }
                         else if (me_HP <= 0)
@@ -4197,29 +4197,29 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num2 = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "游荡山贼";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "游荡山贼";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num2, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
                             Panel_dialogBox.SetActive(false);
-                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + num2);
-                            gr15_main.my_silver += (num2 * num2 + 2);
-                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + num2) + ",获得银两" + (num2 * num2 + 2), 0f);
+                            gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
+                            gr15_main.my_silver += (ra * ra + 2);
+                            tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) + ",获得银两" + (ra * ra + 2), 0f);
 
                             if(gr15_main.TieQuanMen_MuPai < bagMax)
                             {
                                 if(Random.Range(0, 10) > 5)
                                 {
                                     gr15_main.TieQuanMen_MuPai += 1;
-                                    _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你意外发现一枚铁拳门木牌!", 150, "确认", "取消", 18);
+                                    _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你意外发现一枚铁拳门木牌!", 150, "确认", "取消", 18);
                                 }
                             }                            
 
@@ -4287,15 +4287,15 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num2 = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "狡诈山猫";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "狡诈山猫";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num2, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
@@ -4306,7 +4306,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if(gr15_main.Skill_ErLianNao < 1 && Random.Range(0, 10) > 5)
                             {
                                 gr15_main.Skill_ErLianNao = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了二连挠(灵巧+1)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了二连挠(灵巧+1)", 150, "确认", "取消", 18);
                             }
                         }
                         else if (me_HP <= 0)
@@ -4334,15 +4334,15 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         me_GJ = gr15_main.my_gonJi;
                         me_FY = gr15_main.my_fangYu;
                         me_MJ = gr15_main.my_minJie;
-                        int num2 = Random.Range(0, 5);
+                        int ra = Random.Range(0, 5);
                         gr15_main.my_tili -= 1;
-                        string text1 = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
-                        string text2 = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
-                        string text3 = "攻击";
-                        string text4 = "瘸腿野狗";
+                        string me_Weak = "你攻击无力,对方仅受到轻微擦伤,生命-1,剩余生命 ";
+                        string di_Weak = "对方攻击无力,你只受到轻微擦伤,生命-1,剩余生命 ";
+                        string btnYes = "攻击";
+                        string Mname = "瘸腿野狗";
                         if (di_HP > 0 && me_HP > 0)
                         {
-                            Battle_f(gr15_main.dialogBox_id, num2, text1, text2, text3, text4);
+                            Battle_f(gr15_main.dialogBox_id, ra, me_Weak, di_Weak, btnYes, Mname);
                         }
                         else if (di_HP <= 0)
                         {
@@ -4353,7 +4353,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             if(gr15_main.Skill_FengGouQuan < 1 && Random.Range(0, 10) > 4)
                             {
                                 gr15_main.Skill_FengGouQuan = 1;
-                                _main_.dialogBox_("9", "在与" + text4 + "的战斗中,\n你领悟出了疯狗拳(体魄+1)", 150, "确认", "取消", 18);
+                                _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟出了疯狗拳(体魄+1)", 150, "确认", "取消", 18);
                             }
 
                             if(gr15_main.GouYan < bagMax && Random.Range(0, 9) > 6)

@@ -822,7 +822,7 @@ public partial class gr15_event_option : MonoBehaviour {
 		GameObject.Find("ScriptBox").SendMessage("Lv_Exp_Function");
 	}
 
-	private void Battle_f(string dgNum,int ra,string ccc,string ccc2,string ccc3,string Mname){
+	private void Battle_f(string dgNum,int ra,string me_Weak,string di_Weak,string btnYes,string Mname){
 		if(me_MJ > di_MJ + di_MJ * 2){
 			if(me_GJ > di_FY * 256){
 				int demageInt = (me_GJ - di_FY) * 15 + ra;  di_HP -= demageInt;  tips_("你打出[至高.次元.破壁一击]!对方生命-" + demageInt + ",剩余生命 "+di_HP);
@@ -850,21 +850,21 @@ public partial class gr15_event_option : MonoBehaviour {
 				int demageInt = (me_GJ - di_FY) * 4 + ra;  di_HP -= demageInt;  tips_("你打出[超必杀]!对方生命-" + demageInt + ",剩余生命 "+di_HP);
 			}else if(me_GJ > di_FY){
 				int demageInt = (me_GJ - di_FY) * 3 + ra;  di_HP -= demageInt;  tips_("你成功发动绝杀!对方生命-" + demageInt + ",剩余生命 "+di_HP);
-			}else{    di_HP -= 1;  tips_(ccc + di_HP);}
+			}else{    di_HP -= 1;  tips_(me_Weak + di_HP);}
 			
 			if(di_GJ > me_FY){
 				int demageInt = di_GJ - me_FY + ra;  me_HP -= demageInt;   tips_("对方发动反击!你生命-" + demageInt + ",剩余生命 "+me_HP,0.8f);
-			}else{    me_HP -= 1;  tips_(ccc2+me_HP,0.8f);}
+			}else{    me_HP -= 1;  tips_(di_Weak+me_HP,0.8f);}
 			
 		}else
 			if(me_MJ > di_MJ + di_MJ){			
 			if(me_GJ > di_FY){
 				int demageInt = (me_GJ - di_FY) * 2 + ra;  di_HP -= demageInt; tips_("你成功发动暴击!对方生命-" + demageInt + ",剩余生命 "+di_HP);
-			}else{    di_HP -= 1; tips_(ccc + di_HP);}
+			}else{    di_HP -= 1; tips_(me_Weak + di_HP);}
 			
 			if(di_GJ > me_FY){
 				int demageInt = di_GJ - me_FY + ra;  me_HP -= demageInt; tips_("对方发动反击!你生命-" + demageInt + ",剩余生命 "+me_HP,0.8f);
-			}else{    me_HP -= 1; tips_(ccc2+me_HP,0.8f);}
+			}else{    me_HP -= 1; tips_(di_Weak+me_HP,0.8f);}
 			
 		}else
 			if(me_MJ > di_MJ + di_MJ/2){
@@ -874,25 +874,25 @@ public partial class gr15_event_option : MonoBehaviour {
 					demageInt = (me_GJ - di_FY) * 2 + ra; di_HP -= demageInt; demageSTR = "暴击";}else{
 					demageInt = me_GJ - di_FY + ra; di_HP -= demageInt; demageSTR = "攻击"; }
 				tips_("你成功发动"+demageSTR+"!对方生命-" + demageInt + ",剩余生命 "+di_HP);
-			}else{    di_HP -= 1; tips_(ccc + di_HP);}
+			}else{    di_HP -= 1; tips_(me_Weak + di_HP);}
 			
 			if(di_GJ > me_FY){
 				int demageInt = di_GJ - me_FY + ra;  me_HP -= demageInt; tips_("对方发动反击!你生命-" + demageInt + ",剩余生命 "+me_HP,0.8f);
-			}else{    me_HP -= 1; tips_(ccc2+me_HP,0.8f);}
+			}else{    me_HP -= 1; tips_(di_Weak+me_HP,0.8f);}
 			
 		}else{
 			if(me_GJ > di_FY){
 				int demageInt = me_GJ - di_FY + ra;  di_HP -= demageInt;  tips_("你发动攻击!对方生命-" + demageInt + ",剩余生命 "+di_HP);
-			}else{    di_HP -= 1; tips_(ccc + di_HP);}
+			}else{    di_HP -= 1; tips_(me_Weak + di_HP);}
 			
 			if(di_GJ > me_FY){
 				int demageInt = di_GJ - me_FY + ra;  me_HP -= demageInt; tips_("对方发动反击!你生命-" + demageInt + ",剩余生命 "+me_HP,0.8f);
-			}else{    me_HP -= 1; tips_(ccc2+me_HP,0.8f);}
+			}else{    me_HP -= 1; tips_(di_Weak+me_HP,0.8f);}
 			
 		}
 		
-		if(me_HP <= 0){ me_HP = 0; ccc3 = "战斗结算!";}
-		if(di_HP <= 0){ di_HP = 0; ccc3 = "战斗结算!";}
+		if(me_HP <= 0){ me_HP = 0; btnYes = "战斗结算!";}
+		if(di_HP <= 0){ di_HP = 0; btnYes = "战斗结算!";}
 		
 		Panel_dialogBox.SetActive(false);
 		_main_.dialogBox_(dgNum
@@ -901,7 +901,7 @@ public partial class gr15_event_option : MonoBehaviour {
 		                  +" 敏捷 "+di_MJ+"\n生命 "+di_HP
 		                  +"\n\n<size="+22+">你</size>\n攻击 "+me_GJ+" 防御 "+me_FY+" 敏捷 "+me_MJ+"\n生命 " + me_HP
 		                  +"</color>"
-		                  ,260,ccc3,"逃跑",18);
+		                  ,260,btnYes,"逃跑",18);
 	}
 
 
