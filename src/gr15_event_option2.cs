@@ -221,8 +221,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                     if (gr15_main.my_tili > 1)
                     {
                         gr15_main.my_tili -= 1;
-                        int num2 = Random.Range(0, 9);
-                        if(num2 > 1)
+                        if(Random.Range(0, 9) > 1)
                         {
                             if(gr15_main.DaRouXie < bagMax)
                             {
@@ -298,11 +297,9 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += di_GJ + di_FY + di_MJ + ra;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
 
-                            int num3 = gr15_main.DaRouXia;
-                            if(num3 < gr15_main.Bag_Cells_Num_Max)
+                            if(gr15_main.DaRouXia < gr15_main.Bag_Cells_Num_Max)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 >= 0)
+                                if (Random.Range(0, 10) >= 0)
                                 {
                                     gr15_main.DaRouXia += 1;
                                     tips_("你获得大肉虾*1..", 0.7f);
@@ -347,11 +344,9 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 3;
                             gr15_main.Kill_Long += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 3, 0f);
-                            int num3 = gr15_main.HaiJiaoZiGu;
-                            if (num3 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.HaiJiaoZiGu < gr15_main.Bag_Cells_Num_Max)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 > 2)
+                                if (Random.Range(0, 10) > 2)
                                 {
                                     gr15_main.HaiJiaoZiGu += 1;
                                     tips_("你获得1枚海鲛之骨..", 0.7f);
@@ -397,11 +392,9 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.Kill_Yu += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
 
-                            int num3 = gr15_main.DaPangHuoYu;
-                            if (num3 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.DaPangHuoYu < gr15_main.Bag_Cells_Num_Max)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 >= 0)
+                                if (Random.Range(0, 10) >= 0)
                                 {
                                     gr15_main.DaPangHuoYu += 1;
                                     tips_("你获得大胖活鱼*1..", 0.7f);
@@ -445,11 +438,9 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             Panel_dialogBox.SetActive(false);
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
-                            int num3 = gr15_main.DaRouXie;
-                            if (num3 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.DaRouXie < gr15_main.Bag_Cells_Num_Max)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 >= 0)
+                                if (Random.Range(0, 10) >= 0)
                                 {
                                     gr15_main.DaRouXie += 1;
                                     tips_("你获得大肉蟹*1..", 0.7f);
@@ -494,11 +485,9 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 3;
                             gr15_main.Kill_Yu += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 3, 0f);
-                            int num3 = gr15_main.HaiSaZiPi;
-                            if (num3 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.HaiSaZiPi < gr15_main.Bag_Cells_Num_Max)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 > 2)
+                                if (Random.Range(0, 10) > 2)
                                 {
                                     gr15_main.HaiSaZiPi += 1;
                                     tips_("你获得1张海鲨之皮..", 0.7f);
@@ -543,11 +532,9 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Yu += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 3, 0f);
-                            int num3 = gr15_main.HaiSaZiPi;
-                            if (num3 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.HaiSaZiPi < gr15_main.Bag_Cells_Num_Max)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 == 2)
+                                if (Random.Range(0, 10) == 2)
                                 {
                                     gr15_main.HaiSaZiPi += 1;
                                     tips_("你获得1张海鲨之皮..", 0.7f);
@@ -869,10 +856,10 @@ public partial class gr15_event_option2 : MonoBehaviour {
                 {
                     if(gr15_main.Bank_ManBoYu > 0)
                     {
-                        int num = gr15_main.Bank_ManBoYu / 10000;
-                        tips_("取现成功,扣除手续费，您取回银两 " + (gr15_main.Bank_ManBoYu - num), 0f);
+                        int shouXuFei = gr15_main.Bank_ManBoYu / 10000;
+                        tips_("取现成功,扣除手续费，您取回银两 " + (gr15_main.Bank_ManBoYu - shouXuFei), 0f);
                         Panel_dialogBox.SetActive(false);
-                        gr15_main.my_silver += gr15_main.Bank_ManBoYu - num;
+                        gr15_main.my_silver += gr15_main.Bank_ManBoYu - shouXuFei;
                         gr15_main.Bank_ManBoYu = 0;
                         gr15_main.MSI_Last = gr15_main.my_silver;
                     }
@@ -1435,11 +1422,9 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Yu += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
-                            int num3 = gr15_main.ELuanSi;
-                            if (num3 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.ELuanSi < gr15_main.Bag_Cells_Num_Max)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 > 2)
+                                if (Random.Range(0, 10) > 2)
                                 {
                                     gr15_main.ELuanSi += 1;
                                     tips_("你获得1枚鹅卵石..", 0.7f);
@@ -1485,18 +1470,16 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.Kill_Mao += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
                             
-                            int num3 = Random.Range(0, 10);
-                            if(gr15_main.Skill_MiaoMiaoSuoGuGong == 0 && num3 > 5)
+                            int lingWu = Random.Range(0, 10);
+                            if(gr15_main.Skill_MiaoMiaoSuoGuGong == 0 && lingWu > 5)
                             {
                                 gr15_main.Skill_MiaoMiaoSuoGuGong = 1;
                                 _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟了喵喵缩骨功(灵巧3)", 150, "确认", "取消", 18);
                             }
 
-                            num3 = gr15_main.MaoBoHe;
-                            if (num3 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.MaoBoHe < gr15_main.Bag_Cells_Num_Max)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 > 2)
+                                if (Random.Range(0, 10) > 2)
                                 {
                                     gr15_main.MaoBoHe += 1;
                                     tips_("你获得1株猫薄荷..", 0.7f);
@@ -1541,11 +1524,9 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Gou += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
-                            int num3 = gr15_main.GouYan;
-                            if(num3 < gr15_main.Bag_Cells_Num_Max)
+                            if(gr15_main.GouYan < gr15_main.Bag_Cells_Num_Max)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 > 2)
+                                if (Random.Range(0, 10) > 2)
                                 {
                                     gr15_main.GouYan += 1;
                                     tips_("你获得1颗狗眼..", 0.7f);
@@ -1630,9 +1611,9 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                     break;
                             case 5:
                                 {
-                                    int num2 = Random.Range(10, 20);
-                                    gr15_main.my_silver += num2;
-                                    tips_("你发现一个破损的钱袋...银两+" + num2, 0f);
+                                    int silver = Random.Range(10, 20);
+                                    gr15_main.my_silver += silver;
+                                    tips_("你发现一个破损的钱袋...银两+" + silver, 0f);
                                 }
                                 break;
                             default:
@@ -1672,11 +1653,9 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.Kill_Cong += 1;
                             gr15_main.Kill_Yu += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 3, 0f);
-                            int num3 = gr15_main.EYuPi;
-                            if(num3 < gr15_main.Bag_Cells_Num_Max)
+                            if(gr15_main.EYuPi < gr15_main.Bag_Cells_Num_Max)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 > 2)
+                                if (Random.Range(0, 10) > 2)
                                 {
                                     gr15_main.EYuPi += 1;
                                     tips_("你获得1张鳄鱼皮", 0.7f);
@@ -1722,18 +1701,16 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 3;
                             gr15_main.Kill_Mao += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 3, 0f);
-                            int num4 = Random.Range(0, 10);
-                            if (gr15_main.Skill_XiaoRouQiuQuanFa == 0 && num4 > 5)
+                            int lingWu = Random.Range(0, 10);
+                            if (gr15_main.Skill_XiaoRouQiuQuanFa == 0 && lingWu > 5)
                             {
                                 gr15_main.Skill_XiaoRouQiuQuanFa = 1;
                                 _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你领悟了小肉球拳法(灵巧3)", 150, "确认", "取消", 18);
                             }
 
-                            int num3 = gr15_main.MaoBoHe;
-                            if (num3 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.MaoBoHe < gr15_main.Bag_Cells_Num_Max)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 > 5)
+                                if (Random.Range(0, 10) > 5)
                                 {
                                     gr15_main.MaoBoHe += 1;
                                     tips_("你获得猫薄荷*1", 0.7f);
@@ -1855,11 +1832,9 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.Kill_Cong += 1;
                             gr15_main.Kill_Yu += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
-                            int num3 = gr15_main.EYuPi;
-                            if (num3 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.EYuPi < gr15_main.Bag_Cells_Num_Max)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 > 4)
+                                if (Random.Range(0, 10) > 4)
                                 {
                                     gr15_main.EYuPi += 1;
                                     tips_("你获得1张鳄鱼皮", 0.7f);
@@ -2149,11 +2124,9 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 3;
                             gr15_main.Kill_Long += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 3, 0f);
-                            int num2 = Random.Range(0, 9);
-                            if(num2 > 5)
+                            if(Random.Range(0, 9) > 5)
                             {
-                                int num3 = Random.Range(0, 9);
-                                if(num3 > 4)
+                                if(Random.Range(0, 9) > 4)
                                 {
                                     if(gr15_main.SaLongZiLin < bagMax)
                                     {
@@ -2217,11 +2190,9 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Cong += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
-                            int num2 = gr15_main.SaMinDai;
-                            if (num2 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.SaMinDai < gr15_main.Bag_Cells_Num_Max)
                             {
-                                int num3 = Random.Range(0, 10);
-                                if (num3 > 4)
+                                if (Random.Range(0, 10) > 4)
                                 {
                                     gr15_main.SaMinDai += 1;
                                     tips_("你获得1个沙鸣袋", 0.7f);
@@ -2307,10 +2278,10 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                 }
                             case 5:
                                 {
-                                    int num2 = Random.Range(50, 80);
-                                    gr15_main.my_silver += num2;
+                                    int silver = Random.Range(50, 80);
+                                    gr15_main.my_silver += silver;
                                     gr15_main.JianQian += 1;
-                                    tips_("你发现一具风干的尸体...摸出银两" + num2, 0f);
+                                    tips_("你发现一具风干的尸体...摸出银两" + silver, 0f);
                                 }
                                 break;
                             default:
@@ -2484,8 +2455,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Lang += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
-                            int num2 = gr15_main.LangPi;
-                            if (num2 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.LangPi < gr15_main.Bag_Cells_Num_Max)
                             {
                                 gr15_main.LangPi += 1;
                                 tips_("你获得1张狼皮!", 0.7f);
@@ -2534,8 +2504,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             gr15_main.Kill_Lang += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
-                            int num2 = gr15_main.LangPi;
-                            if (num2 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.LangPi < gr15_main.Bag_Cells_Num_Max)
                             {
                                 gr15_main.LangPi += 1;
                                 tips_("你获得1张狼皮!", 0.7f);
@@ -2584,8 +2553,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             gr15_main.Kill_Lang += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
-                            int num2 = gr15_main.LangPi;
-                            if (num2 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.LangPi < gr15_main.Bag_Cells_Num_Max)
                             {
                                 gr15_main.LangPi += 1;
                                 tips_("你获得1张狼皮!", 0.7f);
@@ -2687,10 +2655,10 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                 break;
                             case 5:
                                 {
-                                    int num2 = Random.Range(30, 60);
-                                    gr15_main.my_silver += num2;
+                                    int silver = Random.Range(30, 60);
+                                    gr15_main.my_silver += silver;
                                     gr15_main.JianQian += 1;
-                                    tips_("你发现一具风干的尸体...摸出银两" + num2, 0f);
+                                    tips_("你发现一具风干的尸体...摸出银两" + silver, 0f);
                                 }
                                 break;
                             default:
@@ -2743,8 +2711,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                 break;
             case "10130201":
                 {
-                    int num2 = gr15_main.Pill_PeiYuanDan_3;
-                    if(num2 < gr15_main.Bag_Cells_Num_Max)
+                    if(gr15_main.Pill_PeiYuanDan_3 < gr15_main.Bag_Cells_Num_Max)
                     {
                         if(gr15_main.Pill_PeiYuanDan_2 >= 1 && gr15_main.MinHeSui >= 2 && gr15_main.FengZiXin >= 3 && gr15_main.JinHuaZiWan >= 4 && gr15_main.my_silver >= 5000 && gr15_main.TaoHuaJiu >= 5)
                         {
@@ -2853,10 +2820,10 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             case 14:
                             case 15:
                                 {
-                                    int num2 = Random.Range(50, 120);
-                                    gr15_main.my_silver += num2;
+                                    int silver = Random.Range(50, 120);
+                                    gr15_main.my_silver += silver;
                                     gr15_main.JianQian += 1;
-                                    tips_("...你在一个破罐里发现银两" + num2, 0f);
+                                    tips_("...你在一个破罐里发现银两" + silver, 0f);
                                 }
                                 break;
                             case 16:
@@ -2958,8 +2925,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra) * 2;
                             gr15_main.Kill_Lang += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
-                            int num2 = gr15_main.LangPi;
-                            if (num2 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.LangPi < gr15_main.Bag_Cells_Num_Max)
                             {
                                 gr15_main.LangPi += 1;
                                 tips_("你获得1张狼皮!", 0.7f);
@@ -3008,8 +2974,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             gr15_main.Kill_Lang += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
-                            int num2 = gr15_main.LangPi;
-                            if (num2 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.LangPi < gr15_main.Bag_Cells_Num_Max)
                             {
                                 gr15_main.LangPi += 1;
                                 tips_("你获得1张狼皮!", 0.7f);
@@ -3058,8 +3023,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             gr15_main.Kill_Lang += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
-                            int num2 = gr15_main.LangPi;
-                            if (num2 < gr15_main.Bag_Cells_Num_Max)
+                            if (gr15_main.LangPi < gr15_main.Bag_Cells_Num_Max)
                             {
                                 gr15_main.LangPi += 1;
                                 tips_("你获得1张狼皮!", 0.7f);
@@ -3152,8 +3116,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             gr15_main.my_Exp += (di_GJ + di_FY + di_MJ + ra);
                             gr15_main.Kill_TuZi += 1;
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra), 0f);
-                            int num2 = gr15_main.JiFenTuTou;
-                            if(num2 < gr15_main.Bag_Cells_Num_Max)
+                            if(gr15_main.JiFenTuTou < gr15_main.Bag_Cells_Num_Max)
                             {
                                 if (Random.Range(0, 10) > 2)
                                 {
@@ -3291,10 +3254,10 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                 break;
                             case 5:
                                 {
-                                    int num2 = Random.Range(15, 30);
-                                    gr15_main.my_silver += num2;
+                                    int silver = Random.Range(15, 30);
+                                    gr15_main.my_silver += silver;
                                     gr15_main.JianQian += 1;
-                                    tips_("你发现一具风干的尸体...摸出银两" + num2, 0f);
+                                    tips_("你发现一具风干的尸体...摸出银两" + silver, 0f);
                                 }
                                 break;
                             default:
@@ -3453,14 +3416,14 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             {
                                 gr15_main.my_tili -= 1;
                                 int YeXinZuJue_HuoDe = gr15_main.Skill_YeXinZiJue_CanPian * 5;
-                                string text2 = string.Empty;
+                                string YeXinZuJue_Tips = string.Empty;
                                 if (YeXinZuJue_HuoDe > 0)
                                 {
-                                    text2 = "野性直觉.残篇加成,经验+" + YeXinZuJue_HuoDe;
+                                    YeXinZuJue_Tips = "野性直觉.残篇加成,经验+" + YeXinZuJue_HuoDe;
                                 }
                                 else
                                 {
-                                    text2 = "快去找老猎头学功法,有额外经验哦!";
+                                    YeXinZuJue_Tips = "快去找老猎头学功法,有额外经验哦!";
                                 }
                                 switch (Random.Range(0, 7))//抓7
                                 {
@@ -3472,7 +3435,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                                 gr15_main.YeJi += 1;
                                                 gr15_main.my_Exp += YeXinZuJue_HuoDe;
                                                 gr15_main.JiGuanMuLon -= 1;
-                                                tips_("运气真好,捉到一只野鸡!" + text2, 0f);
+                                                tips_("运气真好,捉到一只野鸡!" + YeXinZuJue_Tips, 0f);
                                             }
                                             else
                                             {
@@ -3488,7 +3451,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                                 gr15_main.YeTu += 1;
                                                 gr15_main.my_Exp += YeXinZuJue_HuoDe;
                                                 gr15_main.JiGuanMuLon -= 1;
-                                                tips_("运气真好,捉到一只野兔!" + text2, 0f);
+                                                tips_("运气真好,捉到一只野兔!" + YeXinZuJue_Tips, 0f);
                                             }
                                             else
                                             {
@@ -3503,7 +3466,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                             {
                                                 gr15_main.YeJiDan += 2;
                                                 gr15_main.my_Exp += YeXinZuJue_HuoDe;
-                                                tips_("运气不错,捡到两枚野鸡蛋!" + text2, 0f);
+                                                tips_("运气不错,捡到两枚野鸡蛋!" + YeXinZuJue_Tips, 0f);
                                             }
                                             else
                                             {
@@ -3518,7 +3481,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                                 gr15_main.YuanBaoTu += 1;
                                                 gr15_main.my_Exp += YeXinZuJue_HuoDe;
                                                 gr15_main.JiGuanMuLon -= 1;
-                                                tips_("真幸运!捉到了元宝兔!" + text2, 0f);
+                                                tips_("真幸运!捉到了元宝兔!" + YeXinZuJue_Tips, 0f);
                                             }
                                             else
                                             {
@@ -3570,8 +3533,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra * ra) + ",获得银两" + ((ra * ra) + 2) * 2, 0f);
                             if (gr15_main.HeiSuiZeBiJin < bagMax)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 > 2)
+                                if (Random.Range(0, 10) > 2)
                                 {
                                     gr15_main.HeiSuiZeBiJin += 1;
                                     _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你意外发现一条黑水贼臂巾!", 150, "确认", "取消", 18);
@@ -3637,8 +3599,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             tips_("...战斗胜利!" + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) + ",获得银两" + ((ra * ra) + 2), 0f);
                             if (gr15_main.HeiSuiZeBiJin < bagMax)
                             {
-                                int num2 = Random.Range(0, 10);
-                                if (num2 > 5)
+                                if (Random.Range(0, 10) > 5)
                                 {
                                     gr15_main.HeiSuiZeBiJin += 1;
                                     _main_.dialogBox_("9", "在与" + Mname + "的战斗中,\n你意外发现一条黑水贼臂巾!", 150, "确认", "取消", 18);
@@ -3708,35 +3669,35 @@ public partial class gr15_event_option2 : MonoBehaviour {
                 {
                     if(gr15_main.my_souMin > 0)
                     {
-                        int num2 = gr15_main.my_tili_max / 10 * 6;
-                        int num3 = gr15_main.my_food_max / 10 * 6;
-                        int num4 = gr15_main.my_water_max / 10 * 6;
-                        if(gr15_main.my_tili >= num2 && gr15_main.my_food >= num3 && gr15_main.my_water >= num4)
+                        int tl = gr15_main.my_tili_max / 10 * 6;
+                        int food = gr15_main.my_food_max / 10 * 6;
+                        int water = gr15_main.my_water_max / 10 * 6;
+                        if(gr15_main.my_tili >= tl && gr15_main.my_food >= food && gr15_main.my_water >= water)
                         {
                             tips_("你澄净心思,逐渐进入...", 0f);
-                            int num5 = 0;
+                            int XiDi_Exp = 0;
                             if(gr15_main.Skill_ZuoWangJin > 0)
                             {
-                                num5 = (gr15_main.my_Lv + 1) * gr15_main.Skill_ZuoWangJin;
+                                XiDi_Exp = (gr15_main.my_Lv + 1) * gr15_main.Skill_ZuoWangJin;
                                 if(gr15_main.my_ZiGong == 1)
                                 {
-                                    gr15_event_option.bl_XiDiErWu = num5 / 2 + num5;
+                                    gr15_event_option.bl_XiDiErWu = XiDi_Exp / 2 + XiDi_Exp;
                                 }
                                 else
                                 {
-                                    gr15_event_option.bl_XiDiErWu = num5;
+                                    gr15_event_option.bl_XiDiErWu = XiDi_Exp;
                                 }                                
                             }
                             else
                             {
-                                num5 = gr15_main.my_Lv + 1;
+                                XiDi_Exp = gr15_main.my_Lv + 1;
                                 if(gr15_main.my_ZiGong == 1)
                                 {
-                                    gr15_event_option.bl_XiDiErWu = num5 / 2 + num5;
+                                    gr15_event_option.bl_XiDiErWu = XiDi_Exp / 2 + XiDi_Exp;
                                 }
                                 else
                                 {
-                                    gr15_event_option.bl_XiDiErWu = num5;
+                                    gr15_event_option.bl_XiDiErWu = XiDi_Exp;
                                 }
                             }
                             gr15_main.bl_XiDiErWu_SenYou = 1;
@@ -3754,8 +3715,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                 break;
             case "1007020":
                 {
-                    int num2 = gr15_main.MinHeSui;
-                    if(num2 < gr15_main.Bag_Cells_Num_Max)
+                    if(gr15_main.MinHeSui < gr15_main.Bag_Cells_Num_Max)
                     {
                         if(gr15_main.my_LinQiao >= 5 && gr15_main.my_tili > 5)
                         {
@@ -3776,8 +3736,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                 break;
             case "10060405":
                 {
-                    int num2 = gr15_main.JinHuaZiWan;
-                    if(num2 < gr15_main.Bag_Cells_Num_Max)
+                    if(gr15_main.JinHuaZiWan < gr15_main.Bag_Cells_Num_Max)
                     {
                         if(gr15_main.HaoGan_HeiSuiMen >= 10)
                         {
@@ -3807,8 +3766,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                 break;
             case "10060404":
                 {
-                    int num2 = gr15_main.Pill_PeiYuanDan_2;
-                    if(num2 < gr15_main.Bag_Cells_Num_Max)
+                    if(gr15_main.Pill_PeiYuanDan_2 < gr15_main.Bag_Cells_Num_Max)
                     {
                         if(gr15_main.HaoGan_HeiSuiMen >= 200)
                         {
@@ -3829,8 +3787,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                 break;
             case "10060403":
                 {
-                    int num2 = gr15_main.Pill_PeiYuanDan_1;
-                    if (num2 < gr15_main.Bag_Cells_Num_Max)
+                    if (gr15_main.Pill_PeiYuanDan_1 < gr15_main.Bag_Cells_Num_Max)
                     {
                         if (gr15_main.HaoGan_HeiSuiMen >= 15)
                         {
@@ -3995,8 +3952,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                             tips_("...战斗胜利! " + "获得经验 " + (di_GJ + di_FY + di_MJ + ra) * 2, 0f);
                             gr15_main.Kill_Mao += 1;
                             gr15_main.Kill_LaoHu += 1;
-                            int num5 = Random.Range(0, 9);
-                            if(num5 > 3)
+                            if(Random.Range(0, 9) > 3)
                             {
                                 if(gr15_main.HuPi < bagMax)
                                 {
@@ -4107,8 +4063,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                     gr15_main.DaCuiHaoBangSou -= 1;
                                 }
                                 gr15_main.MuTou += 1;
-                                int num2 = Random.Range(0, 9);
-                                if (num2 > 4 && gr15_main.YeJiDan < bagMax)
+                                if (Random.Range(0, 9) > 4 && gr15_main.YeJiDan < bagMax)
                                 {
                                     gr15_main.YeJiDan += 1;
                                     tips_("你获得木头*1,顺便还发现1枚野鸡蛋..", 0f);
@@ -4253,11 +4208,11 @@ public partial class gr15_event_option2 : MonoBehaviour {
                         {
                             gr15_main.my_tili -= 2;
                             gr15_main.my_xiaYi -= 5 + gr15_main.my_Lv / 10;
-                            int num2 = gr15_main.my_Lv * 5 + Random.Range(10, 30);
-                            gr15_main.my_silver += num2;
+                            int silver = gr15_main.my_Lv * 5 + Random.Range(10, 30);
+                            gr15_main.my_silver += silver;
                             Panel_dialogBox.SetActive(false);
 
-                            tips_("..做山贼是不是很刺激?..抢到银两*" + num2 + "..侠义-" + (5 + gr15_main.my_Lv / 10), 0f);
+                            tips_("..做山贼是不是很刺激?..抢到银两*" + silver + "..侠义-" + (5 + gr15_main.my_Lv / 10), 0f);
                             if(Random.Range(0, 9) > 4 && gr15_main.YinZeiZuoAnGonJu < bagMax)
                             {
                                 gr15_main.YinZeiZuoAnGonJu += 1;
@@ -4393,8 +4348,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                 gr15_main.Tools_Num = 0;
                                 gr15_main.DaCuiHaoBangSou -= 1;
                             }
-                            int num2 = Random.Range(0, 9);
-                            if (num2 > 3)
+                            if (Random.Range(0, 9) > 3)
                             {
                                 if(gr15_main.TaoMu < bagMax)
                                 {
@@ -4485,14 +4439,14 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                 gr15_main.my_tili -= 1;
                                 gr15_main.JiGuanMuLon -= 1;
                                 int YeXinZuJue_HuoDe = gr15_main.Skill_YeXinZiJue_CanPian * 5;
-                                string text2 = string.Empty;
+                                string YeXinZuJue_Tips = string.Empty;
                                 if (YeXinZuJue_HuoDe > 0)
                                 {
-                                    text2 = "野性直觉.残篇加成,经验+" + YeXinZuJue_HuoDe;
+                                    YeXinZuJue_Tips = "野性直觉.残篇加成,经验+" + YeXinZuJue_HuoDe;
                                 }
                                 else
                                 {
-                                    text2 = "快去找老猎头学功法,有额外经验哦!";
+                                    YeXinZuJue_Tips = "快去找老猎头学功法,有额外经验哦!";
                                 }
                                 switch (Random.Range(0, 3))//抓3
                                 {
@@ -4502,7 +4456,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                             {
                                                 gr15_main.YeJi += 1;
                                                 gr15_main.my_Exp += YeXinZuJue_HuoDe;
-                                                tips_("运气真好,捉到一只野鸡!" + text2, 0f);
+                                                tips_("运气真好,捉到一只野鸡!" + YeXinZuJue_Tips, 0f);
                                             }
                                             else
                                             {
@@ -4516,7 +4470,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                             {
                                                 gr15_main.YeTu += 1;
                                                 gr15_main.my_Exp += YeXinZuJue_HuoDe;
-                                                tips_("运气真好,捉到一只野兔!" + text2, 0f);
+                                                tips_("运气真好,捉到一只野兔!" + YeXinZuJue_Tips, 0f);
                                             }
                                             else
                                             {
@@ -4530,7 +4484,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                             {
                                                 gr15_main.YeJiDan += 2;
                                                 gr15_main.my_Exp += YeXinZuJue_HuoDe;
-                                                tips_("运气不错,捡到两枚野鸡蛋!" + text2, 0f);
+                                                tips_("运气不错,捡到两枚野鸡蛋!" + YeXinZuJue_Tips, 0f);
                                             }
                                             else
                                             {
@@ -4576,8 +4530,7 @@ public partial class gr15_event_option2 : MonoBehaviour {
                                     gr15_main.DaCuiHaoBangSou -= 1;
                                 }
                                 gr15_main.MuTou += 1;
-                                int num2 = Random.Range(0, 9);
-                                if (num2 > 4 && gr15_main.YeJiDan < bagMax)
+                                if (Random.Range(0, 9) > 4 && gr15_main.YeJiDan < bagMax)
                                 {
                                     gr15_main.YeJiDan += 1;
                                     tips_("你获得木头*1,顺便还发现1枚野鸡蛋..", 0f);
