@@ -6,14 +6,14 @@ public partial class gr15_event_option : MonoBehaviour
     public void EventOption_Run()
     {
 
-        int da = 0;
+        int yaoCai_Price = 0;
         if(gr15_main.HaoGan_XianYuZen >= 200)
         {
-            da = 16;
+            yaoCai_Price = 16;
         }
         else
         {
-            da = 20;
+            yaoCai_Price = 20;
         }
 
         int my_tili_Lack = gr15_main.my_tili_max - gr15_main.my_tili;
@@ -130,9 +130,8 @@ public partial class gr15_event_option : MonoBehaviour
                 if (gr15_main.my_tili > 1)
                 {
                     gr15_main.my_tili -= 1;
-                    int bs = Random.Range(0, 9);
 
-                    switch (bs)
+                    switch (Random.Range(0, 9))
                     {
                         case 0:
                             if (gr15_main.YeJi < Cells_Num_Max)
@@ -196,8 +195,7 @@ public partial class gr15_event_option : MonoBehaviour
                     if (gr15_main.my_tili > 1)
                     {
                         gr15_main.my_tili -= 1;
-                        int found = Random.Range(0, 9);
-                        if (found > 3)
+                        if (Random.Range(0, 9) > 3)
                         {
                             gr15_main.CiCiGuo += 1;
 
@@ -251,9 +249,9 @@ public partial class gr15_event_option : MonoBehaviour
             case "51002":
                 if (gr15_main.my_tili > 2)
                 {
-                    int op1 = Random.Range(0, gr15_main.my_xinYun);
+                    int roll = Random.Range(0, gr15_main.my_xinYun);
                     Panel_dialogBox.SetActive(false);
-                    if (op1 < 5 && gr15_main.my_food > 1)
+                    if (roll < 5 && gr15_main.my_food > 1)
                     {
                         gr15_main.my_tili -= 2;
                         gr15_main.my_food -= 2;
@@ -262,7 +260,7 @@ public partial class gr15_event_option : MonoBehaviour
                     }
                     else
                     {
-                        if (op1 < 20)
+                        if (roll < 20)
                         {
                             gr15_main.my_tili -= 2;
                             gr15_main.my_water += 8;
@@ -270,7 +268,7 @@ public partial class gr15_event_option : MonoBehaviour
                         }
                         else
                         {
-                            if (op1 < 50)
+                            if (roll < 50)
                             {
                                 gr15_main.my_tili -= 1;
                                 gr15_main.my_water += 8;
@@ -294,11 +292,9 @@ public partial class gr15_event_option : MonoBehaviour
                 if (gr15_main.my_tili > 2)
                 {
                     gr15_main.my_tili -= 2;
-                    int aaa = Random.Range(0, 9);
-                    if (aaa > 4)
+                    if (Random.Range(0, 9) > 4)
                     {
-                        int bbb = Random.Range(0, 9);
-                        if (bbb > 4)
+                        if (Random.Range(0, 9) > 4)
                         {
                             if (gr15_main.DaRouXia < Cells_Num_Max)
                             {
@@ -363,8 +359,7 @@ public partial class gr15_event_option : MonoBehaviour
                         gr15_main.my_silver -= 20;
                         gr15_main.my_tili--;
                         Panel_dialogBox.SetActive(false);
-                        int ad = Random.Range(0, 5);
-                        switch (ad)
+                        switch (Random.Range(0, 5))
                         {
                             case 0:
                                 if (gr15_main.Cong < Cells_Num_Max)
@@ -438,20 +433,20 @@ public partial class gr15_event_option : MonoBehaviour
             case "4900101":
                 if (gr15_main.Eat_cd <= 0)
                 {
-                    int end1 = 0;
+                    int haoGan = 0;
                     int endTili1 = 0;
                     string endLog1 = string.Empty;
 
                     if (gr15_main.HaoGan_SiShen > gr15_main.my_Lv)
                     {
-                        end1 = gr15_main.my_Lv;
+                        haoGan = gr15_main.my_Lv;
                     }
                     else
                     {
-                        end1 = gr15_main.HaoGan_SiShen;
+                        haoGan = gr15_main.HaoGan_SiShen;
                     }
 
-                    endTili1 = gr15_main.my_xinYun / 5 + end1;
+                    endTili1 = gr15_main.my_xinYun / 5 + haoGan;
                     gr15_main.my_tili += endTili1;
                     gr15_main.my_food += endTili1;
                     gr15_main.my_water += endTili1;
@@ -1209,21 +1204,21 @@ public partial class gr15_event_option : MonoBehaviour
             case "39002":
                 if (gr15_main.my_silver >= 500)
                 {
-                    int my_temp = (gr15_main.my_Lv + 1) * 10;
+                    int exp = (gr15_main.my_Lv + 1) * 10;
                     if (gr15_main.my_WuXin > 260 && Random.Range(0, gr15_main.my_xinYun) > 80)
                     {
                         gr15_main.my_silver -= 500;
                         gr15_main.my_daoXing_Other += 1;
-                        gr15_main.my_Exp += my_temp;
+                        gr15_main.my_Exp += exp;
                         Panel_dialogBox.SetActive(false);
-                        tips_("读道经明至理,道心+1,经验+" + my_temp, 0);
+                        tips_("读道经明至理,道心+1,经验+" + exp, 0);
                     }
                     else
                     {
                         gr15_main.my_silver -= 500;
-                        gr15_main.my_Exp += my_temp / 4;
+                        gr15_main.my_Exp += exp / 4;
                         Panel_dialogBox.SetActive(false);
-                        tips_("阅道经,经验+" + my_temp / 4 + ",遗憾道心未提升..", 0);
+                        tips_("阅道经,经验+" + exp / 4 + ",遗憾道心未提升..", 0);
                     }
                 }
                 else
@@ -1339,8 +1334,7 @@ public partial class gr15_event_option : MonoBehaviour
                         gr15_main.my_tili -= 1;
                         Panel_dialogBox.SetActive(false);
 
-                        int zwasd = Random.Range(0, 9);
-                        if (zwasd > 1)
+                        if (Random.Range(0, 9) > 1)
                         {
                             if (gr15_main.ZuSu < Cells_Num_Max)
                             {
@@ -1812,21 +1806,21 @@ public partial class gr15_event_option : MonoBehaviour
             case "33002":
                 if (gr15_main.my_silver >= 500)
                 {
-                    int my_temp = (gr15_main.my_Lv + 1) * 10;
+                    int exp = (gr15_main.my_Lv + 1) * 10;
                     if (gr15_main.my_xueSi > 300 && Random.Range(0, gr15_main.my_xinYun) > 80)
                     {
                         gr15_main.my_silver -= 500;
                         gr15_main.my_huiGeng_Other += 1;
-                        gr15_main.my_Exp += my_temp;
+                        gr15_main.my_Exp += exp;
                         Panel_dialogBox.SetActive(false);
-                        tips_("遍览佛经,启发前世宿慧,慧根+1,经验+" + my_temp, 0);
+                        tips_("遍览佛经,启发前世宿慧,慧根+1,经验+" + exp, 0);
                     }
                     else
                     {
                         gr15_main.my_silver -= 500;
-                        gr15_main.my_Exp += my_temp / 4;
+                        gr15_main.my_Exp += exp / 4;
                         Panel_dialogBox.SetActive(false);
-                        tips_("遍览佛经,经验+" + my_temp / 4 + ",遗憾慧根未增长..", 0);
+                        tips_("遍览佛经,经验+" + exp / 4 + ",遗憾慧根未增长..", 0);
 
                     }
                 }
@@ -2096,24 +2090,24 @@ public partial class gr15_event_option : MonoBehaviour
                 {
                     if (gr15_main.DaCuiHaoBangSou < Cells_Num_Max)
                     {
-                        int my_temp1 = 0;
+                        int daCui_Price = 0;
                         if (gr15_main.DaCuiYouHuiJuan > 0)
                         {
-                            my_temp1 = 90;
+                            daCui_Price = 90;
                         }
                         else
                         {
-                            my_temp1 = 180;
+                            daCui_Price = 180;
                         }
 
-                        if (gr15_main.my_silver >= my_temp1)
+                        if (gr15_main.my_silver >= daCui_Price)
                         {
-                            gr15_main.my_silver = gr15_main.my_silver - my_temp1;
+                            gr15_main.my_silver = gr15_main.my_silver - daCui_Price;
                             gr15_main.DaCuiHaoBangSou += 1;
                             gr15_main.DaCuiYouHuiJuan = 0;
                             gr15_main.HaoGan_XianYuZen -= 2;
 
-                            tips_("支付银两 "+ my_temp1 + ",购得大锤好帮手*1", 0);
+                            tips_("支付银两 "+ daCui_Price + ",购得大锤好帮手*1", 0);
                         }
                         else
                         {
@@ -2990,8 +2984,8 @@ public partial class gr15_event_option : MonoBehaviour
                 if (gr15_main.my_tili > 2)
                 {
                     gr15_main.my_tili -= 2;
-                    int aa2 = Random.Range(0, 5);
-                    if (aa2 == 0)
+                    int roll = Random.Range(0, 5);
+                    if (roll == 0)
                     {
                         if (gr15_main.DaRouXie < Cells_Num_Max)
                         {
@@ -3004,7 +2998,7 @@ public partial class gr15_event_option : MonoBehaviour
                             tips_("大肉蟹装不下了啊,快提升背包堆叠上限吧!", 0);
                         }
                     }
-                    else if (aa2 == 1)
+                    else if (roll == 1)
                     {
                         if (gr15_main.DaRouXia < Cells_Num_Max)
                         {
@@ -3017,7 +3011,7 @@ public partial class gr15_event_option : MonoBehaviour
                             tips_("大肉虾装不下了啊,快提升背包堆叠上限吧!", 0);
                         }
                     }
-                    else if (aa2 == 2)
+                    else if (roll == 2)
                     {
                         if (gr15_main.DaPangHuoYu < Cells_Num_Max)
                         {
@@ -3644,16 +3638,16 @@ public partial class gr15_event_option : MonoBehaviour
             case "14004":
                 if (gr15_main.my_silver >= 666)
                 {
-                    int bh1 = Random.Range(1, 9);
+                    int xinYun_Add = Random.Range(1, 9);
                     gr15_main.my_silver -= 666;
                     if (Random.Range(0, 10) > 2)
                     {
-                        if (gr15_main.my_xinYun + bh1 < 100)
+                        if (gr15_main.my_xinYun + xinYun_Add < 100)
                         {
-                            gr15_main.my_xinYun += bh1;
+                            gr15_main.my_xinYun += xinYun_Add;
                             gr15_main.HaoGan_HuangDaXian += 1;
                             Panel_dialogBox.SetActive(false);
-                            tips_("恭喜!你的运气提升了"+ bh1 + "点,当前幸运 " + gr15_main.my_xinYun+"..黄大仙好感+1", 0);
+                            tips_("恭喜!你的运气提升了"+ xinYun_Add + "点,当前幸运 " + gr15_main.my_xinYun+"..黄大仙好感+1", 0);
                         }
                         else
                         {
@@ -3666,12 +3660,12 @@ public partial class gr15_event_option : MonoBehaviour
                     }
                     else
                     {
-                        if (gr15_main.my_xinYun - bh1 > 0)
+                        if (gr15_main.my_xinYun - xinYun_Add > 0)
                         {
-                            gr15_main.my_xinYun -= bh1;
+                            gr15_main.my_xinYun -= xinYun_Add;
                             gr15_main.HaoGan_HuangDaXian += 1;
                             Panel_dialogBox.SetActive(false);
-                            tips_("唔..你的运气下降了" + bh1 + "点,当前幸运 " + gr15_main.my_xinYun + "..黄大仙好感+1", 0);
+                            tips_("唔..你的运气下降了" + xinYun_Add + "点,当前幸运 " + gr15_main.my_xinYun + "..黄大仙好感+1", 0);
                         }
                         else
                         {
@@ -4025,75 +4019,75 @@ public partial class gr15_event_option : MonoBehaviour
 
                 break;
             case "1100206":
-                if (gr15_main.my_silver >= da && gr15_main.BaDou < Cells_Num_Max)
+                if (gr15_main.my_silver >= yaoCai_Price && gr15_main.BaDou < Cells_Num_Max)
                 {
-                    gr15_main.my_silver -= da;
+                    gr15_main.my_silver -= yaoCai_Price;
                     gr15_main.BaDou += 1;
                     tips_("你购买了 巴豆", 0);
                 }
                 else
                 {
-                    tips_("请检查是否银两不足"+da+",或者背包中相应药材已堆叠到上限", 0);
+                    tips_("请检查是否银两不足"+yaoCai_Price+",或者背包中相应药材已堆叠到上限", 0);
                 }
                 break;
             case "1100205":
-                if (gr15_main.my_silver >= da && gr15_main.LangWeiHua < Cells_Num_Max)
+                if (gr15_main.my_silver >= yaoCai_Price && gr15_main.LangWeiHua < Cells_Num_Max)
                 {
-                    gr15_main.my_silver -= da;
+                    gr15_main.my_silver -= yaoCai_Price;
                     gr15_main.LangWeiHua += 1;
                     tips_("你购买了 狼尾花", 0);
                 }
                 else
                 {
-                    tips_("请检查是否银两不足" + da + ",或者背包中相应药材已堆叠到上限", 0);
+                    tips_("请检查是否银两不足" + yaoCai_Price + ",或者背包中相应药材已堆叠到上限", 0);
                 }
                 break;
             case "1100204":
-                if (gr15_main.my_silver >= da && gr15_main.QiuHuanHua < Cells_Num_Max)
+                if (gr15_main.my_silver >= yaoCai_Price && gr15_main.QiuHuanHua < Cells_Num_Max)
                 {
-                    gr15_main.my_silver -= da;
+                    gr15_main.my_silver -= yaoCai_Price;
                     gr15_main.QiuHuanHua += 1;
                     tips_("你购买了 求欢花", 0);
                 }
                 else
                 {
-                    tips_("请检查是否银两不足" + da + ",或者背包中相应药材已堆叠到上限", 0);
+                    tips_("请检查是否银两不足" + yaoCai_Price + ",或者背包中相应药材已堆叠到上限", 0);
                 }
                 break;
             case "1100203":
-                if (gr15_main.my_silver >= da && gr15_main.YanPi < Cells_Num_Max)
+                if (gr15_main.my_silver >= yaoCai_Price && gr15_main.YanPi < Cells_Num_Max)
                 {
-                    gr15_main.my_silver -= da;
+                    gr15_main.my_silver -= yaoCai_Price;
                     gr15_main.YanPi += 1;
                     tips_("你购买了 砚皮", 0);
                 }
                 else
                 {
-                    tips_("请检查是否银两不足" + da + ",或者背包中相应药材已堆叠到上限", 0);
+                    tips_("请检查是否银两不足" + yaoCai_Price + ",或者背包中相应药材已堆叠到上限", 0);
                 }
                 break;
             case "1100202":
-                if (gr15_main.my_silver >= da && gr15_main.CiJin < Cells_Num_Max)
+                if (gr15_main.my_silver >= yaoCai_Price && gr15_main.CiJin < Cells_Num_Max)
                 {
-                    gr15_main.my_silver -= da;
+                    gr15_main.my_silver -= yaoCai_Price;
                     gr15_main.CiJin += 1;
                     tips_("你购买了 赤精", 0);
                 }
                 else
                 {
-                    tips_("请检查是否银两不足" + da + ",或者背包中该药材已堆叠到上限", 0);
+                    tips_("请检查是否银两不足" + yaoCai_Price + ",或者背包中该药材已堆叠到上限", 0);
                 }
                 break;
             case "1100201":
-                if (gr15_main.my_silver >= da && gr15_main.GouSen < Cells_Num_Max)
+                if (gr15_main.my_silver >= yaoCai_Price && gr15_main.GouSen < Cells_Num_Max)
                 {
-                    gr15_main.my_silver -= da;
+                    gr15_main.my_silver -= yaoCai_Price;
                     gr15_main.GouSen += 1;
                     tips_("你购买了 狗参", 0);
                 }
                 else
                 {
-                    tips_("请检查是否银两不足" + da + ",或者背包中该药材已堆叠到上限", 0);
+                    tips_("请检查是否银两不足" + yaoCai_Price + ",或者背包中该药材已堆叠到上限", 0);
                 }
                 break;
             case "11001":
@@ -4403,8 +4397,7 @@ public partial class gr15_event_option : MonoBehaviour
                 if (gr15_main.my_silver >= 9)
                 {
                     gr15_main.my_silver -= 9;
-                    int fl1 = Random.Range(0, 5);
-                    switch (fl1)
+                    switch (Random.Range(0, 5))
                     {
                         case 0:
                             if (gr15_main.HonSu < Cells_Num_Max)
@@ -4530,17 +4523,17 @@ public partial class gr15_event_option : MonoBehaviour
                     {
                         if (gr15_main.my_MinZon > 0 && gr15_main.my_LinQiao > 0 && gr15_main.my_TiPo > 1)
                         {
-                            string kCC = string.Empty;
+                            string zhuLePai_Tips = string.Empty;
                             if ((gr15_main.ZhuLePai + 1 <= Cells_Num_Max) && (Random.Range(0, gr15_main.my_xinYun) > 60))
                             {
                                 gr15_main.ZhuLePai += 1;
-                                kCC = "哇,还有锗肋排红包呢!";
+                                zhuLePai_Tips = "哇,还有锗肋排红包呢!";
                             }
 
                             gr15_main.my_tili -= 2;
                             gr15_main.my_silver += 30;
                             gr15_event.bl5002 -= 1;
-                            tips_("打工好累..但是领银子的时候超开森啊!银两+30."+ kCC, 0);
+                            tips_("打工好累..但是领银子的时候超开森啊!银两+30."+ zhuLePai_Tips, 0);
                             Panel_dialogBox.SetActive(false);
                         }
                         else
@@ -4564,8 +4557,8 @@ public partial class gr15_event_option : MonoBehaviour
                 {
                     gr15_main.my_silver -= 50;
                     Panel_dialogBox.SetActive(false);
-                    int dc = Random.Range(0, 3);
-                    if (dc == 0)
+                    int roll = Random.Range(0, 3);
+                    if (roll == 0)
                     {
                         if (gr15_main.CunJinRuanGu < Cells_Num_Max)
                         {
@@ -4577,7 +4570,7 @@ public partial class gr15_event_option : MonoBehaviour
                             tips_("寸金软骨装不下了..快去提升堆叠上限吧", 0);
                         }
                     }
-                    else if (dc == 1)
+                    else if (roll == 1)
                     {
                         if (gr15_main.YangTuiRou < Cells_Num_Max)
                         {
@@ -4771,34 +4764,34 @@ public partial class gr15_event_option : MonoBehaviour
             case "44002":
                 if (gr15_main.my_souMin > 0)
                 {
-                    int iv1 = gr15_main.my_tili_max / 10 * 6;
-                    int iv2 = gr15_main.my_food_max / 10 * 6;
-                    int iv3 = gr15_main.my_water_max / 10 * 6;
-                    if (gr15_main.my_tili >= iv1 && gr15_main.my_food >= iv2 && gr15_main.my_water >= iv3)
+                    int tl = gr15_main.my_tili_max / 10 * 6;
+                    int food = gr15_main.my_food_max / 10 * 6;
+                    int water = gr15_main.my_water_max / 10 * 6;
+                    if (gr15_main.my_tili >= tl && gr15_main.my_food >= food && gr15_main.my_water >= water)
                     {
                         tips_("你澄净心思,逐渐进入...", 0);
-                        int id = 0;
+                        int XiDi_Exp = 0;
                         if (gr15_main.Skill_ZuoWangJin > 0)
                         {
-                            id = (gr15_main.my_Lv + 1) * gr15_main.Skill_ZuoWangJin;
+                            XiDi_Exp = (gr15_main.my_Lv + 1) * gr15_main.Skill_ZuoWangJin;
                             if (gr15_main.my_ZiGong == 1)
                             {
-                                bl_XiDiErWu = id / 2 + id;
+                                bl_XiDiErWu = XiDi_Exp / 2 + XiDi_Exp;
                             }
                             else {
-                                bl_XiDiErWu = id;
+                                bl_XiDiErWu = XiDi_Exp;
                             }
                         }
                         else
                         {
-                            id = (gr15_main.my_Lv + 1);
+                            XiDi_Exp = (gr15_main.my_Lv + 1);
                             if (gr15_main.my_ZiGong == 1)
                             {
-                                bl_XiDiErWu = id / 2 + id;
+                                bl_XiDiErWu = XiDi_Exp / 2 + XiDi_Exp;
                             }
                             else
                             {
-                                bl_XiDiErWu = id;
+                                bl_XiDiErWu = XiDi_Exp;
                             }
                         }
 
@@ -4826,8 +4819,7 @@ public partial class gr15_event_option : MonoBehaviour
                             gr15_event.bl3003 -= 1;
                             gr15_main.my_tili = gr15_main.my_tili - 2;
                             GameObject.Find("ScriptBox").SendMessage("TopShowValue_F");
-                            int my_temp = Random.Range(0, gr15_main.my_xinYun);
-                            if (my_temp > 60)
+                            if (Random.Range(0, gr15_main.my_xinYun) > 60)
                             {
                                 Panel_dialogBox.SetActive(false);
                                 gr15_main.Skill_ZuiJianJue = 1;
@@ -5062,23 +5054,23 @@ public partial class gr15_event_option : MonoBehaviour
                 {
                     if (gr15_main.my_TiPo >= 2)
                     {
-                        string ew = string.Empty;
+                        string xiaYi_Tips = string.Empty;
                         gr15_main.my_tili -= 2;
                         if (gr15_main.my_xinYun >= 80)
                         {
                             if (Random.Range(0, 10) > 3)
                             {
                                 gr15_main.my_xiaYi += 1;
-                                ew = "哇!意外惊喜,侠义值+1";
+                                xiaYi_Tips = "哇!意外惊喜,侠义值+1";
                             }
                             else
                             {
-                                ew = string.Empty;
+                                xiaYi_Tips = string.Empty;
                             }
                         }
                         else
                         {
-                            ew = string.Empty;
+                            xiaYi_Tips = string.Empty;
                         }
                         switch (Random.Range(0, 7))
                         {
@@ -5086,7 +5078,7 @@ public partial class gr15_event_option : MonoBehaviour
                                 if (gr15_main.HonSu < Cells_Num_Max)
                                 {
                                     gr15_main.HonSu += 1;
-                                    tips_("辛勤劳作收获红薯.."+ ew, 0);
+                                    tips_("辛勤劳作收获红薯.."+ xiaYi_Tips, 0);
                                 }
                                 else
                                 {
@@ -5097,7 +5089,7 @@ public partial class gr15_event_option : MonoBehaviour
                                 if (gr15_main.BaoCai < Cells_Num_Max)
                                 {
                                     gr15_main.BaoCai += 1;
-                                    tips_("辛勤劳作收获包菜.." + ew, 0);
+                                    tips_("辛勤劳作收获包菜.." + xiaYi_Tips, 0);
                                 }
                                 else
                                 {
@@ -5108,7 +5100,7 @@ public partial class gr15_event_option : MonoBehaviour
                                 if (gr15_main.DouJiao < Cells_Num_Max)
                                 {
                                     gr15_main.DouJiao += 1;
-                                    tips_("辛勤劳作收获豆角.." + ew, 0);
+                                    tips_("辛勤劳作收获豆角.." + xiaYi_Tips, 0);
                                 }
                                 else
                                 {
@@ -5119,7 +5111,7 @@ public partial class gr15_event_option : MonoBehaviour
                                 if (gr15_main.QueZi < Cells_Num_Max)
                                 {
                                     gr15_main.QueZi += 1;
-                                    tips_("辛勤劳作收获茄子.." + ew, 0);
+                                    tips_("辛勤劳作收获茄子.." + xiaYi_Tips, 0);
                                 }
                                 else
                                 {
@@ -5130,7 +5122,7 @@ public partial class gr15_event_option : MonoBehaviour
                                 if (gr15_main.HuangGua < Cells_Num_Max)
                                 {
                                     gr15_main.HuangGua += 1;
-                                    tips_("辛勤劳作收获黄瓜.." + ew, 0);
+                                    tips_("辛勤劳作收获黄瓜.." + xiaYi_Tips, 0);
                                 }
                                 else
                                 {
@@ -5142,7 +5134,7 @@ public partial class gr15_event_option : MonoBehaviour
                                 if (gr15_main.DaDou < Cells_Num_Max)
                                 {
                                     gr15_main.DaDou += 1;
-                                    tips_("辛勤劳作收获大豆.." + ew, 0);
+                                    tips_("辛勤劳作收获大豆.." + xiaYi_Tips, 0);
                                 }
                                 else
                                 {
@@ -5153,7 +5145,7 @@ public partial class gr15_event_option : MonoBehaviour
                                 if (gr15_main.KuGua < Cells_Num_Max)
                                 {
                                     gr15_main.KuGua += 1;
-                                    tips_("辛勤劳作收获苦瓜.." + ew, 0);
+                                    tips_("辛勤劳作收获苦瓜.." + xiaYi_Tips, 0);
                                 }
                                 else
                                 {
@@ -5310,9 +5302,9 @@ public partial class gr15_event_option : MonoBehaviour
                     }
                     else
                     {
-                        int bb = gr15_main.dogshit_max - gr15_main.my_dogshit;
-                        gr15_main.my_dogshit += bb;
-                        gr15_main.dogshit -= bb;
+                        int jianQu = gr15_main.dogshit_max - gr15_main.my_dogshit;
+                        gr15_main.my_dogshit += jianQu;
+                        gr15_main.dogshit -= jianQu;
                         tips_("狗屎堆叠到上限,只能捡取部分狗屎..可于素材背包中查看", 0);
                     }
                     Panel_dialogBox.SetActive(false);
@@ -5324,10 +5316,10 @@ public partial class gr15_event_option : MonoBehaviour
 
                 break;
             case "102":
-                int yy = gr15_main.HuLuTen_Lv + 1;
-                if (gr15_main.my_silver >= yy * 5000)
+                int nextLv = gr15_main.HuLuTen_Lv + 1;
+                if (gr15_main.my_silver >= nextLv * 5000)
                 {
-                    gr15_main.my_silver -= yy * 5000;
+                    gr15_main.my_silver -= nextLv * 5000;
                     gr15_main.HuLuTen_Lv += 1;
                     Panel_dialogBox.SetActive(false);
                     tips_("经费燃烧暖洋洋..葫芦藤表示很满意..", 0);
