@@ -1275,7 +1275,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
     {
 
         string err = "当前功法/技能暂时不能再提升了!",
-             tii = "升级条件不足,请检查.",
+             lack = "升级条件不足,请检查.",
              suc = "恭喜!你有了新的突破!";
         int shengji = 5;
 
@@ -1315,7 +1315,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         gr15_main.my_DanSi_LvUp = 0;
                         gr15_main.my_TiPo_LvUp = 0;
                         gr15_main.my_WuXin_LvUp = 0;
-                        var zijing = gr15_main.my_Lv/2;
+                        var half_Lv = gr15_main.my_Lv/2;
 
                         for (int ii = 1; ii <= gr15_main.my_Lv; ii++)
                         {
@@ -1368,12 +1368,12 @@ public class gr15_UpLv_Skill : MonoBehaviour
                                                    "\n\n点击确认立即使用.\n人物需要达到10级+,每次使用需银两*10.</color>\n\n"
                                                    + ItemHelp_, 550, "确认", "取消");
 
-                        if (gr15_main.my_Qi_LvUp >= zijing ||
-                            gr15_main.my_MinZon_LvUp >= zijing ||
-                            gr15_main.my_LinQiao_LvUp >= zijing ||
-                            gr15_main.my_DanSi_LvUp >= zijing ||
-                            gr15_main.my_TiPo_LvUp >= zijing ||
-                            gr15_main.my_WuXin_LvUp >= zijing)
+                        if (gr15_main.my_Qi_LvUp >= half_Lv ||
+                            gr15_main.my_MinZon_LvUp >= half_Lv ||
+                            gr15_main.my_LinQiao_LvUp >= half_Lv ||
+                            gr15_main.my_DanSi_LvUp >= half_Lv ||
+                            gr15_main.my_TiPo_LvUp >= half_Lv ||
+                            gr15_main.my_WuXin_LvUp >= half_Lv)
                         {
                             Panel_dialogBox.SetActive(false);
                             tips_("某属性占比已达到50%+,请确认..若非你所需,请继续!");
@@ -1820,7 +1820,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                             }
                             else
                             {
-                                tips_(tii);
+                                tips_(lack);
                             }
 
                         }
@@ -1853,7 +1853,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -1882,7 +1882,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -1910,7 +1910,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii + "且人物等级需30+");
+                            tips_(lack + "且人物等级需30+");
                         }
 
                     }
@@ -1939,7 +1939,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii + "且人物等级需15+");
+                            tips_(lack + "且人物等级需15+");
                         }
 
                     }
@@ -1967,7 +1967,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii + "且人物等级需30+");
+                            tips_(lack + "且人物等级需30+");
                         }
 
                     }
@@ -1996,7 +1996,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii + "且人物等级需20+");
+                            tips_(lack + "且人物等级需20+");
                         }
 
                     }
@@ -2023,7 +2023,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2050,7 +2050,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2079,7 +2079,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2107,7 +2107,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2135,7 +2135,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii + "且人物等级需20+");
+                            tips_(lack + "且人物等级需20+");
                         }
 
                     }
@@ -2163,7 +2163,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii + "且人物等级需40+");
+                            tips_(lack + "且人物等级需40+");
                         }
 
                     }
@@ -2190,7 +2190,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2217,7 +2217,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2245,7 +2245,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii + "且人物等级需50+");
+                            tips_(lack + "且人物等级需50+");
                         }
 
                     }
@@ -2272,7 +2272,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii + "且人物等级需30+");
+                            tips_(lack + "且人物等级需30+");
                         }
 
                     }
@@ -2299,7 +2299,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2327,7 +2327,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2355,7 +2355,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2383,7 +2383,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2411,7 +2411,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2438,7 +2438,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2467,7 +2467,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2494,7 +2494,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2522,7 +2522,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2549,7 +2549,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2577,7 +2577,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2604,7 +2604,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2632,7 +2632,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2661,7 +2661,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2690,7 +2690,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2718,7 +2718,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2747,7 +2747,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii + "且人物等级需20+");
+                            tips_(lack + "且人物等级需20+");
                         }
 
                     }
@@ -2775,7 +2775,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2803,7 +2803,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2830,7 +2830,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2857,7 +2857,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2884,7 +2884,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2911,7 +2911,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2938,7 +2938,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2966,7 +2966,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -2994,7 +2994,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -3021,7 +3021,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -3049,7 +3049,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii + "且人物等级需20+");
+                            tips_(lack + "且人物等级需20+");
                         }
 
                     }
@@ -3077,7 +3077,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii + "且人物等级需100+");
+                            tips_(lack + "且人物等级需100+");
                         }
 
                     }
@@ -3104,7 +3104,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -3134,7 +3134,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                             }
                             else
                             {
-                                tips_(tii + "且人物等级需100+");
+                                tips_(lack + "且人物等级需100+");
                             }
 
                         }
@@ -3167,7 +3167,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii + "且人物等级需100+");
+                            tips_(lack + "且人物等级需100+");
                         }
 
                     }
@@ -3194,7 +3194,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
@@ -3223,7 +3223,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii + "且人物等级需30+");
+                            tips_(lack + "且人物等级需30+");
                         }
 
                     }
@@ -3251,7 +3251,7 @@ public class gr15_UpLv_Skill : MonoBehaviour
                         }
                         else
                         {
-                            tips_(tii);
+                            tips_(lack);
                         }
 
                     }
