@@ -3,7 +3,7 @@ using Xunit;
 
 namespace GR15.Tests
 {
-    // the rules the jobs rest on, where a fault would hide
+    // the rules the game rests on, where a fault would hide
     public class RulesTests
     {
 

@@ -4,7 +4,7 @@ namespace GR15.Tests
 {
     public class SaveLoadTests
     {
-        [Fact] // J17
+        [Fact]
         public void WhatIsSavedComesBackOnTheNextStart()
         {
             var g = Game.New();
@@ -32,7 +32,7 @@ namespace GR15.Tests
             Assert.Equal(99, gr15_main.my_silver);
         }
 
-        [Fact] // J17: a save written by an earlier version, with fewer fields, or cut short
+        [Fact] // a save written by an earlier version, with fewer fields, or cut short
         public void AnOlderOrCutSaveLoadsTheFieldsItHas()
         {
             var g = Game.New();

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace GR15.Tests
 {
-    // J5: scene options below 10000, All_Event_option_F then EventOption_Run on Yes
+    // scene options below 10000, All_Event_option_F then EventOption_Run on Yes
     public class SceneOptionsTests
     {
 

@@ -3,13 +3,13 @@ using Xunit;
 
 namespace GR15.Tests
 {
-    // J2 and J15 against the server stand-in
+    // starting the game, and gifts and links, against the server stand-in
     public class ServerTests
     {
         const string All = @"""all"": { ""Gift_Code"": ""GR15HELLO"", ""Gift_Num"": ""3000"", ""netTips"": ""微店.有新品"", ""Ver_PHP"": ""1.0"",
             ""Other1_Link"": ""http://127.0.0.1/other1"", ""Other1_Link_Name"": ""官方攻略"", ""bak02"": ""1"" }";
 
-        [Fact] // J2
+        [Fact]
         public void FirstStartOfADaySignsInAndTheNextDoesNot()
         {
             string server = Game.Serve("{" + All + @", ""players"": {} }");
@@ -34,7 +34,7 @@ namespace GR15.Tests
             Assert.True(gr15_main.my_silver - silver <= 500); // at most the start's ad
         }
 
-        [Fact] // J2
+        [Fact]
         public void SharedRewardIsHandedOutOnce()
         {
             var g = Game.New();
@@ -55,7 +55,7 @@ namespace GR15.Tests
             Assert.True(gr15_main.my_silver < silver + 100000);
         }
 
-        [Fact] // J15
+        [Fact]
         public void GiftCodeIsRedeemedOnce()
         {
             var g = Game.New(Game.Serve("{" + All + @", ""players"": {} }"));

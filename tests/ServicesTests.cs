@@ -5,7 +5,7 @@ namespace GR15.Tests
     public class ServicesTests
     {
 
-        [Fact] // J13
+        [Fact]
         public void BlackDogBoxCountsDownTakesTapsAndPaysOut()
         {
             var g = Game.Playing(1);
@@ -26,7 +26,7 @@ namespace GR15.Tests
             Assert.True(gr15_main.dogshit >= dung + 7 + 170);
         }
 
-        [Fact] // J14
+        [Fact]
         public void BoughtServicesShowTheirButtonsAgainAndAreUsedOnce()
         {
             var g = Game.Playing(490);

@@ -4,7 +4,7 @@ namespace GR15.Tests
 {
     public class StartTests
     {
-        [Fact] // J1
+        [Fact]
         public void StartScreenShowsStartPanelVersionAndNewPlayerId()
         {
             var g = Game.New();
@@ -20,7 +20,7 @@ namespace GR15.Tests
             Assert.Equal(timer + 10, gr15_main.timer);
         }
 
-        [Fact] // J4
+        [Fact]
         public void WalkingRightCostsStaminaAndShowsTheNextScene()
         {
             var g = Game.New();

@@ -4,11 +4,11 @@ using Xunit;
 
 namespace GR15.Tests
 {
-    // the jobs whose code is all in the first commit, each through the game's own code
-    public class JobsTests
+    // the game played through its own code
+    public class PlayTests
     {
 
-        [Fact] // J3
+        [Fact]
         public void ClockRestsAgesAndGrowsDung()
         {
             var g = Game.Playing();
@@ -26,7 +26,7 @@ namespace GR15.Tests
             Assert.Equal(56, gr15_main.my_tili);
         }
 
-        [Fact] // J3 from example/: a wait with no number says so, and the game goes on
+        [Fact] // from example/: a wait with no number says so, and the game goes on
         public void ExampleWaitWithoutANumberGoesOn()
         {
             var run = new System.Diagnostics.ProcessStartInfo("dotnet", typeof(GR15.Example.Program).Assembly.Location)
@@ -42,7 +42,7 @@ namespace GR15.Tests
             Assert.Contains("(wait takes a number of seconds)\n> wait 0.1", shown);
         }
 
-        [Fact] // J6
+        [Fact]
         public void SceneOptionsPast10000DealAndFight()
         {
             var g = Game.Playing();
@@ -74,7 +74,7 @@ namespace GR15.Tests
             }
         }
 
-        [Fact] // J7
+        [Fact]
         public void DialogBoxGrowsShrinksAndCloses()
         {
             var g = Game.Playing();
@@ -95,7 +95,7 @@ namespace GR15.Tests
             Assert.Null(g.Dialog);
         }
 
-        [Fact] // J8
+        [Fact]
         public void ChestAndVillainShowUpOnTheRoad()
         {
             var g = Game.Playing();
@@ -126,7 +126,7 @@ namespace GR15.Tests
             Assert.True(gr15_main.EGun > egun);
         }
 
-        [Fact] // J9
+        [Fact]
         public void StatsPanelsShowAndClose()
         {
             var g = Game.Playing();
@@ -147,7 +147,7 @@ namespace GR15.Tests
             Assert.Contains("" + gr15_main.dogshit, g.Dialog);
         }
 
-        [Fact] // J10
+        [Fact]
         public void BagListsShowWhatYouHave()
         {
             var g = Game.Playing();
@@ -165,7 +165,7 @@ namespace GR15.Tests
             Assert.False(g.Shown("Panel_bag"));
         }
 
-        [Fact] // J11
+        [Fact]
         public void UpgradeASkillAndUseAnItem()
         {
             var g = Game.Playing();
@@ -197,7 +197,7 @@ namespace GR15.Tests
             Assert.Equal(2, gr15_main.my_danDu);
         }
 
-        [Fact] // J12
+        [Fact]
         public void MeditateAndBuyBagSpace()
         {
             var g = Game.Playing();
@@ -222,7 +222,7 @@ namespace GR15.Tests
             Assert.Equal(0, gr15_main.my_silver);
         }
 
-        [Fact] // J16
+        [Fact]
         public void RewardedAdPaysThenCoolsDown()
         {
             var g = Game.Playing();
@@ -243,7 +243,7 @@ namespace GR15.Tests
             Assert.Contains("明天再试", g.AllTips);
         }
 
-        [Fact] // J18
+        [Fact]
         public void LevelUpAndTheBan()
         {
             var g = Game.Playing();
@@ -261,7 +261,7 @@ namespace GR15.Tests
             Assert.Equal(1, gr15_main.Cheat_Local); // the ban is saved
         }
 
-        [Fact] // J19
+        [Fact]
         public void TipPopsUpUnderPanelTipsFadesAndGoes()
         {
             var g = Game.Playing();
