@@ -1456,7 +1456,7 @@ public class gr15_event : MonoBehaviour {
     public void Button_BaoXiang_F()
     {
         gr15_main.KaiBaoXiang++;
-        int CaiLiao = Random.Range(5 + gr15_main.my_Lv, 10 + gr15_main.my_Lv * 2);
+        int silver = Random.Range(5 + gr15_main.my_Lv, 10 + gr15_main.my_Lv * 2);
 
         if (Random.Range(0, 9) > 4)    //物质补充
         {
@@ -1480,17 +1480,17 @@ public class gr15_event : MonoBehaviour {
             }
             else
             {
-                gr15_main.my_silver += CaiLiao;
+                gr15_main.my_silver += silver;
                 Button_BaoXiang.SetActive(false);
-                tips_("角落里意外发现小宝箱,打开后..银两+" + CaiLiao, 0f);
+                tips_("角落里意外发现小宝箱,打开后..银两+" + silver, 0f);
 gr15_main.JianQian++;
             }
         }
         else  //壕开森!
         {
-            gr15_main.my_silver += CaiLiao;
+            gr15_main.my_silver += silver;
             Button_BaoXiang.SetActive(false);
-            tips_("角落里意外发现小钱箱,壕开森..银两+" + CaiLiao, 0f);
+            tips_("角落里意外发现小钱箱,壕开森..银两+" + silver, 0f);
 gr15_main.JianQian++;
         }
 

@@ -237,15 +237,15 @@ public partial class gr15_event_option : MonoBehaviour {
 				break;
 			case "没药药铺今日主打":
 				{
-					int da = gr15_main.HaoGan_XianYuZen >= 200 ? 16 : 20;//羡鱼镇好感200以上有优惠
+					int yaoCai_Price = gr15_main.HaoGan_XianYuZen >= 200 ? 16 : 20;//羡鱼镇好感200以上有优惠
 					switch (Random.Range(0, 6))
 					{
-						case 0: _main_.dialogBox_("1100201", "今日主打:狗参,银两" + da + "一份.", 150, "购买", "取消"); break;
-						case 1: _main_.dialogBox_("1100202", "今日主打:赤精,银两" + da + "一份.", 150, "购买", "取消"); break;
-						case 2: _main_.dialogBox_("1100203", "今日主打:砚皮,银两" + da + "一份.", 150, "购买", "取消"); break;
-						case 3: _main_.dialogBox_("1100204", "今日主打:求欢花,银两" + da + "一份.", 150, "购买", "取消"); break;
-						case 4: _main_.dialogBox_("1100205", "今日主打:狼尾花,银两" + da + "一份.", 150, "购买", "取消"); break;
-						case 5: _main_.dialogBox_("1100206", "今日主打:巴豆,银两" + da + "一份.", 150, "购买", "取消"); break;
+						case 0: _main_.dialogBox_("1100201", "今日主打:狗参,银两" + yaoCai_Price + "一份.", 150, "购买", "取消"); break;
+						case 1: _main_.dialogBox_("1100202", "今日主打:赤精,银两" + yaoCai_Price + "一份.", 150, "购买", "取消"); break;
+						case 2: _main_.dialogBox_("1100203", "今日主打:砚皮,银两" + yaoCai_Price + "一份.", 150, "购买", "取消"); break;
+						case 3: _main_.dialogBox_("1100204", "今日主打:求欢花,银两" + yaoCai_Price + "一份.", 150, "购买", "取消"); break;
+						case 4: _main_.dialogBox_("1100205", "今日主打:狼尾花,银两" + yaoCai_Price + "一份.", 150, "购买", "取消"); break;
+						case 5: _main_.dialogBox_("1100206", "今日主打:巴豆,银两" + yaoCai_Price + "一份.", 150, "购买", "取消"); break;
 					}
 				}
 				break;
